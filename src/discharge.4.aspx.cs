@@ -16,7 +16,7 @@ public partial class discharge : System.Web.UI.Page
     protected Label lbl_p_dischargeDT;
     protected DropDownList DropDownList1;
 
-    private DropDownList BuildDischargeCauseList()
+    protected DropDownList BuildDischargeCauseList()
     {
         DropDownList list = new DropDownList();
         // Store the new control in the page field before returning, so the postback handler and
@@ -54,7 +54,7 @@ public partial class discharge : System.Web.UI.Page
         return box;
     }
 
-    private HtmlTableRow BuildCauseOfDeathRow()
+    protected HtmlTableRow BuildCauseOfDeathRow()
     {
         HtmlTableRow row = new HtmlTableRow();
         // The row is kept in a field so its visibility can be switched as a whole.
@@ -81,7 +81,7 @@ public partial class discharge : System.Web.UI.Page
         return row;
     }
 
-    private Label BuildDischargeDateLabel()
+    protected Label BuildDischargeDateLabel()
     {
         Label label = new Label();
         lbl_p_dischargeDT = label;
@@ -94,7 +94,7 @@ public partial class discharge : System.Web.UI.Page
         return label;
     }
 
-    private DropDownList BuildHourList()
+    protected DropDownList BuildHourList()
     {
         DropDownList list = new DropDownList();
         DropDownList1 = list;
@@ -109,7 +109,7 @@ public partial class discharge : System.Web.UI.Page
         return list;
     }
 
-    private void AddMinuteItems(ListItemCollection items)
+    protected void AddMinuteItems(ListItemCollection items)
     {
         // Minutes start at 1, so "00" is never offered; 59 items, "01" to "59".
         for (int minute = 1; minute <= 59; minute++)

@@ -18,250 +18,15 @@ namespace ASP {
     public partial class discharge_aspx : global::discharge, System.Web.IHttpHandler {
         
         /// <summary>
-        /// Fills the DropDownList2 item collection with 59 entries. Each entry comes from its own
-        /// builder method, numbered 267 to 325.
+        /// Fills the DropDownList2 item collection with the 59 minutes, "01" to "59", from
+        /// AddMinuteItems on the code-behind.
         /// </summary>
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private void @__BuildControl__control266(System.Web.UI.WebControls.ListItemCollection @__ctrl) {
             
-            // The order of the Add calls is the display order, and the order SelectedIndex counts
-            // in. Item 0 is built by control267 and item 58 by control325, so inserting or
-            // reordering entries shifts every index the code-behind reads.
-            System.Web.UI.WebControls.ListItem @__ctrl1;
-            @__ctrl1 = this.@__BuildControl__control267();
-            @__ctrl.Add(@__ctrl1);
-
-            System.Web.UI.WebControls.ListItem @__ctrl2;
-            @__ctrl2 = this.@__BuildControl__control268();
-            @__ctrl.Add(@__ctrl2);
-
-            System.Web.UI.WebControls.ListItem @__ctrl3;
-            @__ctrl3 = this.@__BuildControl__control269();
-            @__ctrl.Add(@__ctrl3);
-
-            System.Web.UI.WebControls.ListItem @__ctrl4;
-            @__ctrl4 = this.@__BuildControl__control270();
-            @__ctrl.Add(@__ctrl4);
-
-            System.Web.UI.WebControls.ListItem @__ctrl5;
-            @__ctrl5 = this.@__BuildControl__control271();
-            @__ctrl.Add(@__ctrl5);
-
-            System.Web.UI.WebControls.ListItem @__ctrl6;
-            @__ctrl6 = this.@__BuildControl__control272();
-            @__ctrl.Add(@__ctrl6);
-
-            System.Web.UI.WebControls.ListItem @__ctrl7;
-            @__ctrl7 = this.@__BuildControl__control273();
-            @__ctrl.Add(@__ctrl7);
-
-            System.Web.UI.WebControls.ListItem @__ctrl8;
-            @__ctrl8 = this.@__BuildControl__control274();
-            @__ctrl.Add(@__ctrl8);
-
-            System.Web.UI.WebControls.ListItem @__ctrl9;
-            @__ctrl9 = this.@__BuildControl__control275();
-            @__ctrl.Add(@__ctrl9);
-
-            System.Web.UI.WebControls.ListItem @__ctrl10;
-            @__ctrl10 = this.@__BuildControl__control276();
-            @__ctrl.Add(@__ctrl10);
-
-            System.Web.UI.WebControls.ListItem @__ctrl11;
-            @__ctrl11 = this.@__BuildControl__control277();
-            @__ctrl.Add(@__ctrl11);
-
-            System.Web.UI.WebControls.ListItem @__ctrl12;
-            @__ctrl12 = this.@__BuildControl__control278();
-            @__ctrl.Add(@__ctrl12);
-
-            System.Web.UI.WebControls.ListItem @__ctrl13;
-            @__ctrl13 = this.@__BuildControl__control279();
-            @__ctrl.Add(@__ctrl13);
-
-            System.Web.UI.WebControls.ListItem @__ctrl14;
-            @__ctrl14 = this.@__BuildControl__control280();
-            @__ctrl.Add(@__ctrl14);
-
-            System.Web.UI.WebControls.ListItem @__ctrl15;
-            @__ctrl15 = this.@__BuildControl__control281();
-            @__ctrl.Add(@__ctrl15);
-
-            System.Web.UI.WebControls.ListItem @__ctrl16;
-            @__ctrl16 = this.@__BuildControl__control282();
-            @__ctrl.Add(@__ctrl16);
-
-            System.Web.UI.WebControls.ListItem @__ctrl17;
-            @__ctrl17 = this.@__BuildControl__control283();
-            @__ctrl.Add(@__ctrl17);
-
-            System.Web.UI.WebControls.ListItem @__ctrl18;
-            @__ctrl18 = this.@__BuildControl__control284();
-            @__ctrl.Add(@__ctrl18);
-
-            System.Web.UI.WebControls.ListItem @__ctrl19;
-            @__ctrl19 = this.@__BuildControl__control285();
-            @__ctrl.Add(@__ctrl19);
-
-            System.Web.UI.WebControls.ListItem @__ctrl20;
-            @__ctrl20 = this.@__BuildControl__control286();
-            @__ctrl.Add(@__ctrl20);
-
-            System.Web.UI.WebControls.ListItem @__ctrl21;
-            @__ctrl21 = this.@__BuildControl__control287();
-            @__ctrl.Add(@__ctrl21);
-
-            System.Web.UI.WebControls.ListItem @__ctrl22;
-            @__ctrl22 = this.@__BuildControl__control288();
-            @__ctrl.Add(@__ctrl22);
-
-            System.Web.UI.WebControls.ListItem @__ctrl23;
-            @__ctrl23 = this.@__BuildControl__control289();
-            @__ctrl.Add(@__ctrl23);
-
-            System.Web.UI.WebControls.ListItem @__ctrl24;
-            @__ctrl24 = this.@__BuildControl__control290();
-            @__ctrl.Add(@__ctrl24);
-
-            System.Web.UI.WebControls.ListItem @__ctrl25;
-            @__ctrl25 = this.@__BuildControl__control291();
-            @__ctrl.Add(@__ctrl25);
-
-            System.Web.UI.WebControls.ListItem @__ctrl26;
-            @__ctrl26 = this.@__BuildControl__control292();
-            @__ctrl.Add(@__ctrl26);
-
-            System.Web.UI.WebControls.ListItem @__ctrl27;
-            @__ctrl27 = this.@__BuildControl__control293();
-            @__ctrl.Add(@__ctrl27);
-
-            System.Web.UI.WebControls.ListItem @__ctrl28;
-            @__ctrl28 = this.@__BuildControl__control294();
-            @__ctrl.Add(@__ctrl28);
-
-            System.Web.UI.WebControls.ListItem @__ctrl29;
-            @__ctrl29 = this.@__BuildControl__control295();
-            @__ctrl.Add(@__ctrl29);
-
-            System.Web.UI.WebControls.ListItem @__ctrl30;
-            @__ctrl30 = this.@__BuildControl__control296();
-            @__ctrl.Add(@__ctrl30);
-
-            System.Web.UI.WebControls.ListItem @__ctrl31;
-            @__ctrl31 = this.@__BuildControl__control297();
-            @__ctrl.Add(@__ctrl31);
-
-            System.Web.UI.WebControls.ListItem @__ctrl32;
-            @__ctrl32 = this.@__BuildControl__control298();
-            @__ctrl.Add(@__ctrl32);
-
-            System.Web.UI.WebControls.ListItem @__ctrl33;
-            @__ctrl33 = this.@__BuildControl__control299();
-            @__ctrl.Add(@__ctrl33);
-
-            System.Web.UI.WebControls.ListItem @__ctrl34;
-            @__ctrl34 = this.@__BuildControl__control300();
-            @__ctrl.Add(@__ctrl34);
-
-            System.Web.UI.WebControls.ListItem @__ctrl35;
-            @__ctrl35 = this.@__BuildControl__control301();
-            @__ctrl.Add(@__ctrl35);
-
-            System.Web.UI.WebControls.ListItem @__ctrl36;
-            @__ctrl36 = this.@__BuildControl__control302();
-            @__ctrl.Add(@__ctrl36);
-
-            System.Web.UI.WebControls.ListItem @__ctrl37;
-            @__ctrl37 = this.@__BuildControl__control303();
-            @__ctrl.Add(@__ctrl37);
-
-            System.Web.UI.WebControls.ListItem @__ctrl38;
-            @__ctrl38 = this.@__BuildControl__control304();
-            @__ctrl.Add(@__ctrl38);
-
-            System.Web.UI.WebControls.ListItem @__ctrl39;
-            @__ctrl39 = this.@__BuildControl__control305();
-            @__ctrl.Add(@__ctrl39);
-
-            System.Web.UI.WebControls.ListItem @__ctrl40;
-            @__ctrl40 = this.@__BuildControl__control306();
-            @__ctrl.Add(@__ctrl40);
-
-            System.Web.UI.WebControls.ListItem @__ctrl41;
-            @__ctrl41 = this.@__BuildControl__control307();
-            @__ctrl.Add(@__ctrl41);
-
-            System.Web.UI.WebControls.ListItem @__ctrl42;
-            @__ctrl42 = this.@__BuildControl__control308();
-            @__ctrl.Add(@__ctrl42);
-
-            System.Web.UI.WebControls.ListItem @__ctrl43;
-            @__ctrl43 = this.@__BuildControl__control309();
-            @__ctrl.Add(@__ctrl43);
-
-            System.Web.UI.WebControls.ListItem @__ctrl44;
-            @__ctrl44 = this.@__BuildControl__control310();
-            @__ctrl.Add(@__ctrl44);
-
-            System.Web.UI.WebControls.ListItem @__ctrl45;
-            @__ctrl45 = this.@__BuildControl__control311();
-            @__ctrl.Add(@__ctrl45);
-
-            System.Web.UI.WebControls.ListItem @__ctrl46;
-            @__ctrl46 = this.@__BuildControl__control312();
-            @__ctrl.Add(@__ctrl46);
-
-            System.Web.UI.WebControls.ListItem @__ctrl47;
-            @__ctrl47 = this.@__BuildControl__control313();
-            @__ctrl.Add(@__ctrl47);
-
-            System.Web.UI.WebControls.ListItem @__ctrl48;
-            @__ctrl48 = this.@__BuildControl__control314();
-            @__ctrl.Add(@__ctrl48);
-
-            System.Web.UI.WebControls.ListItem @__ctrl49;
-            @__ctrl49 = this.@__BuildControl__control315();
-            @__ctrl.Add(@__ctrl49);
-
-            System.Web.UI.WebControls.ListItem @__ctrl50;
-            @__ctrl50 = this.@__BuildControl__control316();
-            @__ctrl.Add(@__ctrl50);
-
-            System.Web.UI.WebControls.ListItem @__ctrl51;
-            @__ctrl51 = this.@__BuildControl__control317();
-            @__ctrl.Add(@__ctrl51);
-
-            System.Web.UI.WebControls.ListItem @__ctrl52;
-            @__ctrl52 = this.@__BuildControl__control318();
-            @__ctrl.Add(@__ctrl52);
-
-            System.Web.UI.WebControls.ListItem @__ctrl53;
-            @__ctrl53 = this.@__BuildControl__control319();
-            @__ctrl.Add(@__ctrl53);
-
-            System.Web.UI.WebControls.ListItem @__ctrl54;
-            @__ctrl54 = this.@__BuildControl__control320();
-            @__ctrl.Add(@__ctrl54);
-
-            System.Web.UI.WebControls.ListItem @__ctrl55;
-            @__ctrl55 = this.@__BuildControl__control321();
-            @__ctrl.Add(@__ctrl55);
-
-            System.Web.UI.WebControls.ListItem @__ctrl56;
-            @__ctrl56 = this.@__BuildControl__control322();
-            @__ctrl.Add(@__ctrl56);
-
-            System.Web.UI.WebControls.ListItem @__ctrl57;
-            @__ctrl57 = this.@__BuildControl__control323();
-            @__ctrl.Add(@__ctrl57);
-
-            System.Web.UI.WebControls.ListItem @__ctrl58;
-            @__ctrl58 = this.@__BuildControl__control324();
-            @__ctrl.Add(@__ctrl58);
-
-            System.Web.UI.WebControls.ListItem @__ctrl59;
-            @__ctrl59 = this.@__BuildControl__control325();
-            @__ctrl.Add(@__ctrl59);
+            // The order of the items is the display order, and the order SelectedIndex counts
+            // in, so inserting or reordering entries shifts every index the code-behind reads.
+            this.AddMinuteItems(@__ctrl);
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -451,21 +216,21 @@ namespace ASP {
             @__parser.AddParsedSubObject(this.CreateResourceBasedLiteralControl(68009, 3002, true));
             System.Web.UI.WebControls.DropDownList @__ctrl1;
             // drp_discharge_cause comes first in the cell, ahead of the date and time entry.
-            @__ctrl1 = this.@__BuildControldrp_discharge_cause();
+            @__ctrl1 = this.BuildDischargeCauseList();
             @__parser.AddParsedSubObject(@__ctrl1);
             @__parser.AddParsedSubObject(this.CreateResourceBasedLiteralControl(71011, 897, true));
             System.Web.UI.HtmlControls.HtmlTableRow @__ctrl2;
-            @__ctrl2 = this.@__BuildControltr_cause1();
+            @__ctrl2 = this.BuildCauseOfDeathRow();
             @__parser.AddParsedSubObject(@__ctrl2);
             @__parser.AddParsedSubObject(this.CreateResourceBasedLiteralControl(71908, 778, true));
             System.Web.UI.WebControls.Label @__ctrl3;
             // lbl_p_dischargeDT is placed just before the three time lists.
-            @__ctrl3 = this.@__BuildControllbl_p_dischargeDT();
+            @__ctrl3 = this.BuildDischargeDateLabel();
             @__parser.AddParsedSubObject(@__ctrl3);
             @__parser.AddParsedSubObject(this.CreateResourceBasedLiteralControl(72686, 774, true));
             System.Web.UI.WebControls.DropDownList @__ctrl4;
             // DropDownList1 is the first of the three time lists.
-            @__ctrl4 = this.@__BuildControlDropDownList1();
+            @__ctrl4 = this.BuildHourList();
             @__parser.AddParsedSubObject(@__ctrl4);
             // The literal puts a non-breaking space and a colon between DropDownList1 and
             // DropDownList2.
