@@ -2,6 +2,7 @@
 # Runs the discharge page locally: the TDS stand-in (SQL Server), fastcgi-mono-server4 and nginx.
 #   ./site.sh start   build, start all three on a fresh database, print the URL
 #   ./site.sh stop    stop all three
+#   ./site.sh test    start, run all the tests (tests/DischargeTests) against the site, stop
 # PORT (default 8088) is nginx's port, FCGI_PORT (default 9088) Mono's; the database stand-in uses
 # 14331, the port src/web.config names. All listen on 127.0.0.1 only.
 # Pids, logs, the database and nginx's config and temp dirs live in run/.
@@ -120,8 +121,22 @@ EOF
     fail "$url answered $code; see $RUN/*.log"
 }
 
+# Builds, starts the site on a fresh database, runs every test against it and stops it again;
+# ends with the runner's counts as "N passed, N failed".
+run_tests() {
+    start
+    local rc=0
+    SITE_URL="http://127.0.0.1:$PORT/" SITE_DB="$RUN/discharge.db" \
+        dotnet test "$ROOT/tests/DischargeTests" -nologo --disable-build-servers 2>&1 | tee "$RUN/test.log" || rc=$?
+    stop
+    grep -E '^(Passed|Failed)!' "$RUN/test.log" | tail -1 |
+        sed -E 's/.*Failed: *([0-9]+), Passed: *([0-9]+), Skipped: *([0-9]+).*/\2 passed, \1 failed, \3 skipped/'
+    return $rc
+}
+
 case ${1:-} in
     start) start ;;
     stop) stop ;;
-    *) echo "usage: $0 start|stop" >&2; exit 2 ;;
+    test) run_tests ;;
+    *) echo "usage: $0 start|stop|test" >&2; exit 2 ;;
 esac
