@@ -51,6 +51,23 @@ namespace DischargeTests
         }
 
         [Fact]
+        public void AFailingStatementReachesThePageAsItsMessage()
+        {
+            int hid = Rows.Hospital();
+            Site.Sql("alter table tblNewBornDetails_BACKUP rename to tblNewBornDetails_BACKUP_away");
+            try
+            {
+                var site = Search(Site.SignIn(hid), "C" + hid, "rb_discharge_details");
+
+                Assert.StartsWith("no such table: tblNewBornDetails_BACKUP", site.Text("lblmsg"));
+            }
+            finally
+            {
+                Site.Sql("alter table tblNewBornDetails_BACKUP_away rename to tblNewBornDetails_BACKUP");
+            }
+        }
+
+        [Fact]
         public void DischargeShowsAMaternityPatientAndHerChildren()
         {
             int hid = Rows.Hospital();
