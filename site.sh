@@ -51,13 +51,9 @@ start() {
     mkdir -p "$RUN/nginx"
     rm -f "$RUN/discharge.db"
 
-    if [ -f "$ROOT/stubs/tds_server.py" ]; then
-        launch tds "$DB_PORT" python3 "$ROOT/stubs/tds_server.py" --port "$DB_PORT" --db "$RUN/discharge.db" \
-            --schema "$SRC/App_Data/schema.sql" --data "$ROOT/stubs/sample_data.sql" \
-            || fail "the database stand-in did not start"
-    else
-        echo "site.sh: stubs/tds_server.py is missing; starting without the database" >&2
-    fi
+    launch tds "$DB_PORT" python3 "$ROOT/stubs/tds_server.py" --port "$DB_PORT" --db "$RUN/discharge.db" \
+        --schema "$SRC/App_Data/schema.sql" --data "$ROOT/stubs/sample_data.sql" \
+        || fail "the database stand-in did not start"
 
     launch fastcgi "$FCGI_PORT" fastcgi-mono-server4 --applications="/:$SRC" --socket="tcp:127.0.0.1:$FCGI_PORT" \
         --logfile="$RUN/fastcgi-server.log" --loglevels=Standard || fail "fastcgi-mono-server4 did not start"
