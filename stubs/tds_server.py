@@ -6,7 +6,7 @@
 # If the db file does not exist it is created from the schema, then the --data files in order.
 # It speaks only what Mono's System.Data.SqlClient needs for this page: pre-login (no encryption),
 # LOGIN7 (any SQL login), SQL batches, RPC (sp_executesql and the schema's stored procedures),
-# transaction manager requests, attention. One thread and one sqlite3 connection per client.
+# transaction manager requests. One thread and one sqlite3 connection per client.
 import argparse
 import itertools
 import os
@@ -86,7 +86,7 @@ def done(token, status, curcmd, count):
 
 
 DONE, DONEPROC, DONEINPROC = 0xFD, 0xFE, 0xFF
-DONE_MORE, DONE_ERROR, DONE_COUNT, DONE_ATTN = 0x01, 0x02, 0x10, 0x20
+DONE_MORE, DONE_ERROR, DONE_COUNT = 0x01, 0x02, 0x10
 
 
 def error_token(msg, number=50000, cls=16):
@@ -169,7 +169,7 @@ def skip_all_headers(r):
 def read_param_value(r):
     """One RPC parameter: TYPE_INFO then value (the types SqlClient sends for this page)."""
     t = r.u8()
-    if t in (0x26, 0x68, 0x6D):  # INTN, BITN, FLTN
+    if t in (0x26, 0x6D):  # INTN, FLTN
         r.u8()
         n = r.u8()
         if n == 0:
@@ -178,23 +178,11 @@ def read_param_value(r):
         if t == 0x6D:
             return struct.unpack('<f' if n == 4 else '<d', raw)[0]
         return int.from_bytes(raw, 'little', signed=True)
-    if t in (0xE7, 0xEF, 0xA7, 0xAF):  # NVARCHAR, NCHAR, VARCHAR, CHAR
-        maxlen = r.u16()
+    if t == 0xE7:  # NVARCHAR
+        r.u16()  # max length
         r.take(5)  # collation
-        enc = 'utf-16-le' if t in (0xE7, 0xEF) else 'cp1252'
-        if maxlen == 0xFFFF:  # PLP: (max) types
-            total = struct.unpack('<Q', r.take(8))[0]
-            if total == 0xFFFFFFFFFFFFFFFF:
-                return None
-            chunks = []
-            while True:
-                n = r.u32()
-                if n == 0:
-                    break
-                chunks.append(r.take(n))
-            return b''.join(chunks).decode(enc)
         n = r.u16()
-        return None if n == 0xFFFF else r.take(n).decode(enc)
+        return None if n == 0xFFFF else r.take(n).decode('utf-16-le')
     raise ValueError('parameter type 0x%02x is not supported by the stand-in' % t)
 
 
@@ -266,8 +254,6 @@ class Session(socketserver.BaseRequestHandler):
                 self.send(prefix + self.rpc(data))
             elif typ == 0x0E:
                 self.send(prefix + self.transaction(data))
-            elif typ == 0x06:
-                self.send(done(DONE, DONE_ATTN, 0, 0))
             else:
                 self.send(error_token('packet type %d is not supported' % typ) + done(DONE, DONE_ERROR, 0, 0))
 
