@@ -832,7 +832,7 @@ public partial class discharge : System.Web.UI.Page
                             {
                                 string sql = "delete from booking where pid=@pid and hid=" + Convert.ToInt32(Session["hhid"].ToString()) + "";
                                 string sql1 = "insert into discharge select b.hid,b.pid,b.pname,p.dob,p.addr,p.cont1,p.cont2,p.email,p.did,p.dname,b.dept,b.btype,b.bid,p.brate,b.bookdate,p.doamonth,p.doayear,p.doadd,b.tdate,b.booktype,p.pbookstatus,p.padmin,p.billno from booking b,patient p where b.pid=@pid and b.hid=" + Convert.ToInt32(Session["hhid"].ToString()) + " and b.pid=p.pid and b.hid=p.hid";
-                                string sql2 = "update bedmaster set avail='Yes' where bid in(select bid from discharge where pid=@pid and hid='" + Convert.ToInt32(Session["hhid"].ToString()) + "')";
+                                string sql2 = "update bedmaster set avail='Yes' where bid in(select bid from booking where pid=@pid and hid='" + Convert.ToInt32(Session["hhid"].ToString()) + "')";
                                 string sql3 = "delete from patient where pid=@pid and hid='" + Convert.ToInt32(Session["hhid"].ToString()) + "'";
 
 

@@ -119,6 +119,9 @@ namespace DischargeTests
             int hid = Rows.Hospital();
             string pid = Rows.Admit(hid, "Ravi Kumar");
             Site.Sql("insert into treatment_details (hid, pid) values (@p0, @p1)", hid, pid);
+            // An earlier stay in another bed, which another patient has now.
+            Site.Sql("insert into discharge (hid, pid, pname, bid) values (@p0, @p1, 'Ravi Kumar', @p2)", hid, pid, "E" + hid);
+            Site.Sql("insert into bedmaster (bid, avail) values (@p0, 'No')", "E" + hid);
             var site = Search(Site.SignIn(hid), pid, "rb_discharge");
 
             site.Click("btn_dicharge", new() { ["drp_discharge_cause"] = "Cured" });
@@ -129,6 +132,7 @@ namespace DischargeTests
             Assert.Equal(0, Site.Count("patient", "pid = @p0", pid));
             Assert.Equal(0, Site.Count("booking", "pid = @p0", pid));
             Assert.Equal("Yes", Site.Sql("select avail from bedmaster where bid = @p0", "B" + hid));
+            Assert.Equal("No", Site.Sql("select avail from bedmaster where bid = @p0", "E" + hid));
             Assert.Equal("1", Site.Sql("select is_discharge from bill where pid = @p0", pid));
             Assert.Equal("Cured", Site.Sql("select discharge_cause from patient_discharge_details where pid = @p0", pid));
             Assert.Equal(4L, Site.Sql("select p_count_admitted from new_patient_count where hid = @p0", hid));
