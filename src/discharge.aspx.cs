@@ -11,7 +11,7 @@ public partial class discharge : System.Web.UI.Page
 {
     
     static String i_error="";
-    static String dt = "";
+    String dt = "";
     DateTime t = new DateTime();
 
     protected void Page_Load(object sender, EventArgs e)
@@ -907,7 +907,7 @@ public partial class discharge : System.Web.UI.Page
                                     trans = con.BeginTransaction();
                                     cmd = pid_command(sql8, con);
                                     cmd.Parameters.AddWithValue("@pname", pname ?? "");
-                                    cmd.Parameters.AddWithValue("@dt", dt);
+                                    cmd.Parameters.AddWithValue("@dt", lbl_p_dischargeDT.Text);
                                     cmd.Transaction = trans;
                                     int a = cmd.ExecuteNonQuery();
                                     if (a != 0)

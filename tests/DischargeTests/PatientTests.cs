@@ -1,4 +1,6 @@
+using System;
 using System.Collections.Generic;
+using System.Globalization;
 using Xunit;
 
 namespace DischargeTests
@@ -133,6 +135,7 @@ namespace DischargeTests
             Assert.Equal(0, Site.Count("booking", "pid = @p0", pid));
             Assert.Equal("Yes", Site.Sql("select avail from bedmaster where bid = @p0", "B" + hid));
             Assert.Equal("No", Site.Sql("select avail from bedmaster where bid = @p0", "E" + hid));
+            Assert.Equal(DateTime.Now.ToString("dd MMM yyyy", CultureInfo.InvariantCulture), Site.Sql("select ddate from pdischarge where pid = @p0", pid));
             Assert.Equal("1", Site.Sql("select is_discharge from bill where pid = @p0", pid));
             Assert.Equal("Cured", Site.Sql("select discharge_cause from patient_discharge_details where pid = @p0", pid));
             Assert.Equal(4L, Site.Sql("select p_count_admitted from new_patient_count where hid = @p0", hid));
