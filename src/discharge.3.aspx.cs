@@ -10,6 +10,7 @@ public partial class discharge : System.Web.UI.Page
 {
     protected override void OnInit(EventArgs e)
     {
+        base.OnInit(e);
         HttpResponse.RemoveOutputCacheItem("/login_type.aspx");
         HttpRequest myrequest = Request;
         HttpResponse myresponse = Response;
@@ -30,9 +31,9 @@ public partial class discharge : System.Web.UI.Page
     protected override void OnLoad(EventArgs e)
     {
         SqlConnection con = new SqlConnection(ConfigurationManager.ConnectionStrings["PDFConnectionString"].ConnectionString);
-        if (Session["patient_ID"] == null || Session["user_name"] == null || Session["authLevel"] == null || Session["name"] == null || Session["patient_ID"].ToString() != Session["patientid"].ToString() || Session["patient_ID"].ToString() == "")
+        if (Session["patient_ID"] == null || Session["user_name"] == null || Session["authLevel"] == null || Session["name"] == null || Session["patientid"] == null || Session["patient_ID"].ToString() != Session["patientid"].ToString() || Session["patient_ID"].ToString() == "")
         {
-            Response.Write("<SCRIPT>window.location.href='login_type.aspx?return_url=" + Server.UrlEncode(HttpContext.Current.Request.Url.AbsoluteUri) + "';</SCRIPT>");
+            Response.Redirect("login_type.aspx?return_url=" + Server.UrlEncode(HttpContext.Current.Request.Url.AbsoluteUri));
             return;
         }
         if (!Page.IsPostBack)
@@ -96,6 +97,7 @@ public partial class discharge : System.Web.UI.Page
             //find the message are not
             find_new_message.get_new_message(Session["user_name"].ToString(), lbl_new_msg, Session["patient_ID"].ToString());
         }
+        base.OnLoad(e);
 
 
 
