@@ -111,8 +111,8 @@ public partial class discharge : System.Web.UI.Page
 
     protected void AddMinuteItems(ListItemCollection items)
     {
-        // Minutes start at 1, so "00" is never offered; 59 items, "01" to "59".
-        for (int minute = 1; minute <= 59; minute++)
+        // Minutes run "00" to "59", 60 items, so a time on the hour can be chosen.
+        for (int minute = 0; minute <= 59; minute++)
         {
             items.Add(new ListItem(minute.ToString("00")));
         }

@@ -18,7 +18,7 @@ namespace ASP {
     public partial class discharge_aspx : global::discharge, System.Web.IHttpHandler {
         
         /// <summary>
-        /// Fills the DropDownList2 item collection with the 59 minutes, "01" to "59", from
+        /// Fills the DropDownList2 item collection with the 60 minutes, "00" to "59", from
         /// AddMinuteItems on the code-behind.
         /// </summary>
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]

@@ -382,6 +382,7 @@ namespace ASP {
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private void @__BuildControl__control71(System.Web.UI.WebControls.ListItemCollection @__ctrl) {
+    @__ctrl.Add(new System.Web.UI.WebControls.ListItem("00"));
     System.Web.UI.WebControls.ListItem @__ctrl1 = this.@__BuildControl__control72();
     @__ctrl.Add(@__ctrl1);
     System.Web.UI.WebControls.ListItem @__ctrl2 = this.@__BuildControl__control73();
