@@ -10,7 +10,7 @@ using System.Data.SqlClient;
 public partial class discharge : System.Web.UI.Page
 {
     
-    static String i_error="";
+    String i_error { get { return Convert.ToString(ViewState["i_error"]); } set { ViewState["i_error"] = value; } }
     String dt = "";
     DateTime t = new DateTime();
 
