@@ -511,7 +511,8 @@ public partial class discharge : System.Web.UI.Page
         }
         catch (Exception ex)
         {
-            string ess = ex.Message.ToString();
+            lblmsg.Visible = true;
+            lblmsg.Text = ex.Message.ToString();
         }
         finally{con.Close();con.Dispose();}
     }
@@ -775,7 +776,7 @@ public partial class discharge : System.Web.UI.Page
         }
 
         catch (Exception ex)
-        { ex.Message.ToString(); }
+        { lblmsg.Text = ex.Message.ToString(); }
         finally
         {
             myConnection.Close();
@@ -964,6 +965,7 @@ public partial class discharge : System.Web.UI.Page
                                                                                 trans.Rollback();
                                                                                 lbl_discharge_msg.Text = "Patient Already Admitted.You Must Created a Bill For Discharge.";
                                                                                 Page.ClientScript.RegisterStartupScript(this.GetType(), "GrtAlert", "<script language=javascript>alert('Patient Already Admitted. You Must Created a Bill For Discharge.');</script>");
+                                                                                return;
                                                                             }
                                                                         }
                                                                     }
@@ -982,6 +984,7 @@ public partial class discharge : System.Web.UI.Page
                                                                                 trans.Rollback();
                                                                                 lbl_discharge_msg.Text = "Patient Already Admitted.You Must Created a Bill For Discharge.";
                                                                                 Page.ClientScript.RegisterStartupScript(this.GetType(), "GrtAlert", "<script language=javascript>alert('Patient Already Admitted. You Must Created a Bill For Discharge.');</script>");
+                                                                                return;
                                                                             }
                                                                         }
                                                                     }
@@ -1000,6 +1003,7 @@ public partial class discharge : System.Web.UI.Page
                                                                                 trans.Rollback();
                                                                                 lbl_discharge_msg.Text = "Patient Already Admitted.You Must Created a Bill For Discharge.";
                                                                                 Page.ClientScript.RegisterStartupScript(this.GetType(), "GrtAlert", "<script language=javascript>alert('Patient Already Admitted. You Must Created a Bill For Discharge.');</script>");
+                                                                                return;
                                                                             }
                                                                         }
                                                                     }
@@ -1018,6 +1022,7 @@ public partial class discharge : System.Web.UI.Page
                                                                                 trans.Rollback();
                                                                                 lbl_discharge_msg.Text = "Patient Already Admitted.You Must Created a Bill For Discharge.";
                                                                                 Page.ClientScript.RegisterStartupScript(this.GetType(), "GrtAlert", "<script language=javascript>alert('Patient Already Admitted. You Must Created a Bill For Discharge.');</script>");
+                                                                                return;
                                                                             }
                                                                         }
                                                                     }
@@ -1096,7 +1101,7 @@ public partial class discharge : System.Web.UI.Page
                                 catch (Exception ex)
                                 {
                                     lbl_discharge_msg.Text = ex.Message.ToString();
-                                    trans.Rollback();
+                                    if (trans != null && trans.Connection != null) trans.Rollback();
                                 }
                             }
                             else
@@ -1181,7 +1186,7 @@ try{
         }
     }
     catch(Exception ex)
-    { }
+    { lblmsg.Visible = true; lblmsg.Text = ex.Message.ToString(); }
     finally{con.Close();con.Dispose();}
 }
 
@@ -1417,7 +1422,7 @@ try{
                     Label25.Text = "Process Failed.Please Try Again Later.";
                 }
             }
-            catch (Exception ex) { ex.Message.ToString(); }
+            catch (Exception ex) { Label25.Visible = true; Label25.Text = ex.Message.ToString(); }
             finally { con.Close(); con.Dispose(); }
         }
     }
@@ -1672,11 +1677,18 @@ try{
                         lbl_discharge_msg.Text = "Process Failed.Please Try Again Later.";
                     }
                 }
+                else
+                {
+                    trans.Rollback();
+                    Page.ClientScript.RegisterStartupScript(this.GetType(), "GrtAlert", "<script language=javascript>alert('No Treatment Details Found.Please Provide The Treatment Details Before Discharge.');</script>");
+                    lbl_discharge_msg.Text = "Please Provide The Treatmentdetails.";
+                }
             }
         }
         catch (Exception ex)
         {
-            ex.Message.ToString();
+            lblmsg.Visible = true;
+            lblmsg.Text = ex.Message.ToString();
         }
         finally { con.Close(); con.Dispose(); }
     }
