@@ -1,739 +1,612 @@
 namespace ASP {
-    using System;
+    using System.Diagnostics;
     using System.Drawing;
     using System.Web;
+    using System.Web.Caching;
+    using System.Web.Profile;
     using System.Web.Security;
     using System.Web.SessionState;
     using System.Web.UI;
     using System.Web.UI.HtmlControls;
     using System.Web.UI.WebControls;
     using System.Web.UI.WebControls.WebParts;
-    using System.Runtime.CompilerServices;
-    using System.Diagnostics;
     
     
-    public partial class discharge_aspx : global::discharge, IHttpHandler {
-        [DebuggerNonUserCodeAttribute()]
-        private void __BuildControl__control17(DataGridColumnCollection __ctrl) {
-            TemplateColumn __ctrl1;
-            __ctrl1 = this.__BuildControl__control18();
-            __ctrl.Add(((DataGridColumn)(__ctrl1)));
-            __ctrl1 = this.__BuildControl__control25();
-            __ctrl.Add(((DataGridColumn)(__ctrl1)));
-            BoundColumn __ctrl2;
-            __ctrl2 = this.__BuildControl__control29();
-            __ctrl.Add(((DataGridColumn)(__ctrl2)));
-            __ctrl1 = this.__BuildControl__control32();
-            __ctrl.Add(((DataGridColumn)(__ctrl1)));
-            __ctrl1 = this.__BuildControl__control37();
-            __ctrl.Add(((DataGridColumn)(__ctrl1)));
-            __ctrl1 = this.__BuildControl__control41();
-            __ctrl.Add(((DataGridColumn)(__ctrl1)));
+    /// <summary>
+    ///discharge_aspx 的 ASP.NET 應用程式核心。
+    ///</summary>
+    public partial class discharge_aspx : global::discharge, System.Web.IHttpHandler {
+        
+        /// <summary>
+        /// Fills the DropDownList2 item collection with the 60 minutes, "00" to "59", from
+        /// AddMinuteItems on the code-behind.
+        /// </summary>
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private void @__BuildControl__control266(System.Web.UI.WebControls.ListItemCollection @__ctrl) {
+            
+            // The order of the items is the display order, and the order SelectedIndex counts
+            // in, so inserting or reordering entries shifts every index the code-behind reads.
+            this.AddMinuteItems(@__ctrl);
         }
         
-        [DebuggerNonUserCodeAttribute()]
-        private void __BuildControl__control45(TableItemStyle __ctrl) {
-            __ctrl.BackColor = System.Drawing.Color.BlanchedAlmond;
-            __ctrl.Font.Bold = true;
-            __ctrl.Font.Italic = false;
-            FontInfo __ctrl1;
-            __ctrl1 = __ctrl.Font;
-            // FontInfo.Names takes an array, and the first entry is the preferred face. Here only
-            // Georgia is given, with no fallback.
-            string[] __ctrl2 = new string[1];
-            __ctrl2[0] = "Georgia";
-            __ctrl1.Names = __ctrl2;
-            __ctrl.Font.Overline = false;
-            // Header text is 9pt Georgia in bold maroon on a BlanchedAlmond background. These
-            // values are set explicitly, so they win over any skin.
-            __ctrl.Font.Size = new System.Web.UI.WebControls.FontUnit(new System.Web.UI.WebControls.Unit(9, System.Web.UI.WebControls.UnitType.Point));
-            __ctrl.Font.Strikeout = false;
-            __ctrl.Font.Underline = false;
-            __ctrl.ForeColor = System.Drawing.Color.Maroon;
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.DropDownList @__BuildControlDropDownList2() {
+            System.Web.UI.WebControls.DropDownList @__ctrl;
+            @__ctrl = new System.Web.UI.WebControls.DropDownList();
+            // The field is assigned before the items are added. The code-behind field and the
+            // control in the tree are therefore the same instance from the start.
+            this.DropDownList2 = @__ctrl;
+            // The page skin is applied before the ID and items are set, so the values set below
+            // take precedence over the skin.
+            @__ctrl.ApplyStyleSheetSkin(this.Page);
+            @__ctrl.ID = "DropDownList2";
+            // The items are added straight to the list's own collection. Nothing is appended to a
+            // list that has been populated before, because the list was created new a few lines
+            // up.
+            this.@__BuildControl__control266(@__ctrl.Items);
+            return @__ctrl;
         }
         
-        [DebuggerNonUserCodeAttribute()]
-        private DataGrid __BuildControlDataGrid1() {
-            DataGrid __ctrl = new DataGrid();
-            this.DataGrid1 = __ctrl;
-            // The theme's stylesheet skin is applied first, so every property set below it
-            // overrides the skin for this grid. Moving this call lower would let the skin replace
-            // these settings.
-            __ctrl.ApplyStyleSheetSkin(this);
-            __ctrl.ID = "DataGrid1";
-            // Only the columns built in __BuildControl__control17 are shown. Setting this to true
-            // would also add a column for every field in the bound data source and shift the cell
-            // indexes that handlers use.
-            __ctrl.AutoGenerateColumns = false;
-            // The percentage width follows the enclosing cell, which is fixed at 1122px, so the
-            // grid is about 1110px wide.
-            __ctrl.Width = new System.Web.UI.WebControls.Unit(99, System.Web.UI.WebControls.UnitType.Percentage);
-            __ctrl.BackColor = System.Drawing.Color.White;
-            __ctrl.BorderColor = System.Drawing.Color.FromArgb(((int)(153)), ((int)(153)), ((int)(153)));
-            __ctrl.BorderStyle = System.Web.UI.WebControls.BorderStyle.Solid;
-            __ctrl.BorderWidth = new System.Web.UI.WebControls.Unit(1, System.Web.UI.WebControls.UnitType.Pixel);
-            __ctrl.CellPadding = 3;
-            __ctrl.ForeColor = System.Drawing.Color.Black;
-            __ctrl.GridLines = System.Web.UI.WebControls.GridLines.Vertical;
-            // With a height of 1px the table only takes the space its rows need, because a table
-            // grows to fit its content.
-            __ctrl.Height = new System.Web.UI.WebControls.Unit(1, System.Web.UI.WebControls.UnitType.Pixel);
-            // DataKeys will hold each row's treatment_status value rather than a patient id. Any
-            // handler that reads DataKeys[e.Item.ItemIndex] gets that status string, so rows that
-            // share a status cannot be told apart through the key alone.
-            __ctrl.DataKeyField = "treatment_status";
-            this.__BuildControl__control12(__ctrl.FooterStyle);
-            this.__BuildControl__control13(__ctrl.SelectedItemStyle);
-            this.__BuildControl__control14(__ctrl.PagerStyle);
-            this.__BuildControl__control15(__ctrl.AlternatingItemStyle);
-            this.__BuildControl__control16(__ctrl.ItemStyle);
-            // Columns are built before the header style is applied. Both only set up state before
-            // rendering, so their order has no effect on the output.
-            this.__BuildControl__control17(__ctrl.Columns);
-            this.__BuildControl__control45(__ctrl.HeaderStyle);
-            // Every command button inside the grid's template columns is routed to
-            // DataGrid1_ItemCommand. The CommandName tells the handler which action was chosen,
-            // and the row comes from e.Item.
-            __ctrl.ItemCommand += new System.Web.UI.WebControls.DataGridCommandEventHandler(this.DataGrid1_ItemCommand);
-            return __ctrl;
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.ListItem @__BuildControl__control327() {
+            System.Web.UI.WebControls.ListItem @__ctrl;
+            @__ctrl = new System.Web.UI.WebControls.ListItem();
+            @__ctrl.Text = "AM";
+            return @__ctrl;
         }
         
-        [DebuggerNonUserCodeAttribute()]
-        private HtmlTableCell __BuildControltd_pendingchild() {
-            HtmlTableCell __ctrl = new System.Web.UI.HtmlControls.HtmlTableCell("td");
-            this.td_pendingchild = __ctrl;
-            __ctrl.ID = "td_pendingchild";
-            __ctrl.Align = "left";
-            // The span of 6 matches the layout table's column count, so the cell fills a whole row
-            // of that table.
-            __ctrl.ColSpan = 6;
-            ((IAttributeAccessor)(__ctrl)).SetAttribute("style", "width: 1122px;");
-            __ctrl.VAlign = "top";
-            IParserAccessor __parser = ((IParserAccessor)(__ctrl));
-            // The three static HTML chunks are read from the page resource as back-to-back ranges
-            // given by offset and length: 0+1209 = 1209, then 1209+1623 = 2832, then 2832+328 =
-            // 3160. Editing the surrounding markup changes these numbers together, so the pairs
-            // must stay contiguous.
-            __parser.AddParsedSubObject(this.CreateResourceBasedLiteralControl(0, 1209, true));
-            System.Web.UI.WebControls.Image __ctrl1;
-            __ctrl1 = this.__BuildControlImage1();
-            // The child order inside this cell is the render order: first the literal, then
-            // Image1, then the literal, then the grid, then the closing literal.
-            __parser.AddParsedSubObject(__ctrl1);
-            __parser.AddParsedSubObject(this.CreateResourceBasedLiteralControl(1209, 1623, true));
-            DataGrid __ctrl2;
-            __ctrl2 = this.__BuildControlDataGrid1();
-            __parser.AddParsedSubObject(__ctrl2);
-            __parser.AddParsedSubObject(this.CreateResourceBasedLiteralControl(2832, 328, true));
-            return __ctrl;
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.ListItem @__BuildControl__control328() {
+            System.Web.UI.WebControls.ListItem @__ctrl;
+            @__ctrl = new System.Web.UI.WebControls.ListItem();
+            @__ctrl.Text = "PM";
+            return @__ctrl;
         }
         
-        [DebuggerNonUserCodeAttribute()]
-        private HtmlTableCell __BuildControl__control46() {
-            // This centred full-width cell holds only whitespace and has no ID, so code-behind
-            // cannot reach it.
-            HtmlTableCell __ctrl = new System.Web.UI.HtmlControls.HtmlTableCell("td");
-            __ctrl.Align = "center";
-            __ctrl.ColSpan = 6;
-            ((IAttributeAccessor)(__ctrl)).SetAttribute("style", "width: 1122px;");
-            IParserAccessor __parser = ((IParserAccessor)(__ctrl));
-            __parser.AddParsedSubObject(new LiteralControl("\r\n                                        "));
-            return __ctrl;
-        }
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private void @__BuildControl__control326(System.Web.UI.WebControls.ListItemCollection @__ctrl) {
+            
+            System.Web.UI.WebControls.ListItem @__ctrl1;
+            @__ctrl1 = this.@__BuildControl__control327();
+            @__ctrl.Add(@__ctrl1);
 
-        [DebuggerNonUserCodeAttribute()]
-        private Label __BuildControlLabel13() {
-            // Labels 13 to 22 share one style: 8pt Verdana in MediumBlue at 98% width. Each is
-            // stored in a field so code-behind can fill it with the selected patient's details. A
-            // style change must be made in each of them to keep them alike.
-            Label __ctrl = new System.Web.UI.WebControls.Label();
-            this.Label13 = __ctrl;
-            // The stylesheet skin goes first so the font, colour and width set below take priority
-            // over the theme.
-            __ctrl.ApplyStyleSheetSkin(this);
-            __ctrl.ID = "Label13";
-            FontInfo __ctrl1;
-            __ctrl1 = __ctrl.Font;
-            string[] __ctrl2 = new string[1];
-            __ctrl2[0] = "Verdana";
-            __ctrl1.Names = __ctrl2;
-            __ctrl.Font.Size = new System.Web.UI.WebControls.FontUnit(new System.Web.UI.WebControls.Unit(8, System.Web.UI.WebControls.UnitType.Point));
-            __ctrl.ForeColor = System.Drawing.Color.MediumBlue;
-            __ctrl.Width = new System.Web.UI.WebControls.Unit(98, System.Web.UI.WebControls.UnitType.Percentage);
-            return __ctrl;
+            System.Web.UI.WebControls.ListItem @__ctrl2;
+            @__ctrl2 = this.@__BuildControl__control328();
+            @__ctrl.Add(@__ctrl2);
         }
         
-        [DebuggerNonUserCodeAttribute()]
-        private HtmlTableCell __BuildControl__control48() {
-            HtmlTableCell __ctrl = new System.Web.UI.HtmlControls.HtmlTableCell("td");
-            __ctrl.Align = "right";
-            __ctrl.Height = "auto";
-            ((IAttributeAccessor)(__ctrl)).SetAttribute("style", "padding-right: 5px; width: 25%; height: 26px");
-            __ctrl.VAlign = "middle";
-            IParserAccessor __parser = ((IParserAccessor)(__ctrl));
-            // The caption is static markup with inline styling, so it ignores the theme, unlike
-            // the Label controls.
-            __parser.AddParsedSubObject(new LiteralControl("\r\n                                                                    <span style=\"font-size: 8pt; font-family: Verdana; color: #000000;\">Fathe" +
-                        "r\'s Name :</span>"));
-            return __ctrl;
+        /// <summary>
+        /// Builds the AM/PM list. It is placed right after the DropDownList2 list, with a single
+        /// non-breaking space between them.
+        /// </summary>
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.DropDownList @__BuildControlDropDownList3() {
+            System.Web.UI.WebControls.DropDownList @__ctrl;
+            @__ctrl = new System.Web.UI.WebControls.DropDownList();
+            this.DropDownList3 = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this.Page);
+            @__ctrl.ID = "DropDownList3";
+            this.@__BuildControl__control326(@__ctrl.Items);
+            return @__ctrl;
         }
         
-        [DebuggerNonUserCodeAttribute()]
-        private Label __BuildControlLabel14() {
-            Label __ctrl = new System.Web.UI.WebControls.Label();
-            // This is the value label next to the "Father's Name :" caption that
-            // __BuildControl__control48 renders.
-            this.Label14 = __ctrl;
-            __ctrl.ApplyStyleSheetSkin(this);
-            __ctrl.ID = "Label14";
-            FontInfo __ctrl1;
-            __ctrl1 = __ctrl.Font;
-            string[] __ctrl2 = new string[1];
-            __ctrl2[0] = "Verdana";
-            __ctrl1.Names = __ctrl2;
-            __ctrl.Font.Size = new System.Web.UI.WebControls.FontUnit(new System.Web.UI.WebControls.Unit(8, System.Web.UI.WebControls.UnitType.Point));
-            __ctrl.ForeColor = System.Drawing.Color.MediumBlue;
-            __ctrl.Width = new System.Web.UI.WebControls.Unit(98, System.Web.UI.WebControls.UnitType.Percentage);
-            return __ctrl;
+        /// <summary>
+        /// Builds the alert icon for the warning panel, drawn at a fixed 40 by 39 pixels.
+        /// </summary>
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.Image @__BuildControlImage2() {
+            System.Web.UI.WebControls.Image @__ctrl;
+            @__ctrl = new System.Web.UI.WebControls.Image();
+            this.Image2 = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this.Page);
+            @__ctrl.ID = "Image2";
+            @__ctrl.Height = new System.Web.UI.WebControls.Unit(39D, System.Web.UI.WebControls.UnitType.Pixel);
+            // The icon path is relative to the application root, so it resolves the same way from
+            // any folder.
+            @__ctrl.ImageUrl = "~/icons/webdev-alert-icon.png";
+            @__ctrl.Width = new System.Web.UI.WebControls.Unit(40D, System.Web.UI.WebControls.UnitType.Pixel);
+            return @__ctrl;
         }
         
-        [DebuggerNonUserCodeAttribute()]
-        private HtmlTableCell __BuildControl__control49() {
-            HtmlTableCell __ctrl = new System.Web.UI.HtmlControls.HtmlTableCell("td");
-            __ctrl.Align = "left";
-            __ctrl.Height = "auto";
-            ((IAttributeAccessor)(__ctrl)).SetAttribute("style", "font-size: 8pt; width: 75%; color: #666666;\r\n                                 " +
-                        "                                   height: 26px");
-            __ctrl.VAlign = "middle";
-            IParserAccessor __parser = ((IParserAccessor)(__ctrl));
-            __parser.AddParsedSubObject(new LiteralControl("\r\n                                                                    "));
-            Label __ctrl1;
-            __ctrl1 = this.__BuildControlLabel14();
-            __parser.AddParsedSubObject(__ctrl1);
-            return __ctrl;
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.Label @__BuildControlLabel27() {
+            System.Web.UI.WebControls.Label @__ctrl;
+            @__ctrl = new System.Web.UI.WebControls.Label();
+            this.Label27 = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this.Page);
+            @__ctrl.ID = "Label27";
+            @__ctrl.Font.Names = new string[] {
+                    "Arial"};
+            @__ctrl.Font.Size = new System.Web.UI.WebControls.FontUnit(new System.Web.UI.WebControls.Unit(9D, System.Web.UI.WebControls.UnitType.Point));
+            @__ctrl.ForeColor = System.Drawing.Color.Red;
+            @__ctrl.Text = "Label";
+            @__ctrl.Font.Bold = true;
+            return @__ctrl;
         }
         
-        [DebuggerNonUserCodeAttribute()]
-        private void __BuildControl__control47(HtmlTableCellCollection __ctrl) {
-            // Cells are added as caption first and then value, which matches the 25% / 75% widths
-            // set on them.
-            HtmlTableCell __ctrl1;
-            __ctrl1 = this.__BuildControl__control48();
-            __ctrl.Add(__ctrl1);
-            __ctrl1 = this.__BuildControl__control49();
-            __ctrl.Add(__ctrl1);
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.HtmlControls.HtmlTableCell @__BuildControl__control330() {
+            System.Web.UI.HtmlControls.HtmlTableCell @__ctrl;
+            @__ctrl = new System.Web.UI.HtmlControls.HtmlTableCell("td");
+            @__ctrl.Align = "left";
+            @__ctrl.ColSpan = 2;
+            @__ctrl.Height = "auto";
+            ((System.Web.UI.IAttributeAccessor)(@__ctrl)).SetAttribute("style", @"padding-right: 5px; font-family: Georgia;
+                                                                                background-color: #ffffff; height: 78px;");
+            @__ctrl.VAlign = "top";
+            // Children are rendered in the order they are added to the parser, so the icon always
+            // appears before Label27.
+            System.Web.UI.IParserAccessor @__parser;
+            @__parser = ((System.Web.UI.IParserAccessor)(@__ctrl));
+            // The offset and length pairs form one unbroken run through the resource: 66534 + 428
+            // = 66962, 66962 + 402 = 67364, and 67364 + 645 = 68009, which is where the next cell
+            // starts. If one length changes, every later offset must shift by the same amount.
+            @__parser.AddParsedSubObject(this.CreateResourceBasedLiteralControl(66534, 428, true));
+            System.Web.UI.WebControls.Image @__ctrl1;
+            @__ctrl1 = this.@__BuildControlImage2();
+            @__parser.AddParsedSubObject(@__ctrl1);
+            @__parser.AddParsedSubObject(this.CreateResourceBasedLiteralControl(66962, 402, true));
+            System.Web.UI.WebControls.Label @__ctrl2;
+            @__ctrl2 = this.@__BuildControlLabel27();
+            @__parser.AddParsedSubObject(@__ctrl2);
+            @__parser.AddParsedSubObject(this.CreateResourceBasedLiteralControl(67364, 645, true));
+            return @__ctrl;
         }
         
-        [DebuggerNonUserCodeAttribute()]
-        private HtmlTableRow __BuildControlTr2() {
-            // Tr2 has a server ID, so code-behind can hide the father's-name row, for example when
-            // the patient is not a child.
-            HtmlTableRow __ctrl = new System.Web.UI.HtmlControls.HtmlTableRow();
-            this.Tr2 = __ctrl;
-            __ctrl.ID = "Tr2";
-            __ctrl.Height = "auto";
-            ((IAttributeAccessor)(__ctrl)).SetAttribute("style", "font-size: 10pt; width: 100%; color: #000000;");
-            this.__BuildControl__control47(__ctrl.Cells);
-            return __ctrl;
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private void @__BuildControl__control329(System.Web.UI.HtmlControls.HtmlTableCellCollection @__ctrl) {
+            
+            System.Web.UI.HtmlControls.HtmlTableCell @__ctrl1;
+            @__ctrl1 = this.@__BuildControl__control330();
+            @__ctrl.Add(@__ctrl1);
         }
         
-        [DebuggerNonUserCodeAttribute()]
-        private Label __BuildControlLabel15() {
-            Label __ctrl = new System.Web.UI.WebControls.Label();
-            this.Label15 = __ctrl;
-            __ctrl.ApplyStyleSheetSkin(this);
-            __ctrl.ID = "Label15";
-            FontInfo __ctrl1;
-            __ctrl1 = __ctrl.Font;
-            string[] __ctrl2 = new string[1];
-            __ctrl2[0] = "Verdana";
-            __ctrl1.Names = __ctrl2;
-            __ctrl.Font.Size = new System.Web.UI.WebControls.FontUnit(new System.Web.UI.WebControls.Unit(8, System.Web.UI.WebControls.UnitType.Point));
-            __ctrl.ForeColor = System.Drawing.Color.MediumBlue;
-            __ctrl.Width = new System.Web.UI.WebControls.Unit(98, System.Web.UI.WebControls.UnitType.Percentage);
-            return __ctrl;
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.HtmlControls.HtmlTableRow @__BuildControltr_child1() {
+            System.Web.UI.HtmlControls.HtmlTableRow @__ctrl;
+            @__ctrl = new System.Web.UI.HtmlControls.HtmlTableRow();
+            this.tr_child1 = @__ctrl;
+            @__ctrl.ID = "tr_child1";
+            this.@__BuildControl__control329(@__ctrl.Cells);
+            return @__ctrl;
         }
         
-        [DebuggerNonUserCodeAttribute()]
-        private Label __BuildControlLabel16() {
-            Label __ctrl = new System.Web.UI.WebControls.Label();
-            this.Label16 = __ctrl;
-            __ctrl.ApplyStyleSheetSkin(this);
-            __ctrl.ID = "Label16";
-            FontInfo __ctrl1;
-            __ctrl1 = __ctrl.Font;
-            string[] __ctrl2 = new string[1];
-            __ctrl2[0] = "Verdana";
-            __ctrl1.Names = __ctrl2;
-            __ctrl.Font.Size = new System.Web.UI.WebControls.FontUnit(new System.Web.UI.WebControls.Unit(8, System.Web.UI.WebControls.UnitType.Point));
-            __ctrl.ForeColor = System.Drawing.Color.MediumBlue;
-            __ctrl.Width = new System.Web.UI.WebControls.Unit(98, System.Web.UI.WebControls.UnitType.Percentage);
-            return __ctrl;
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.ImageButton @__BuildControlbtn_dicharge() {
+            System.Web.UI.WebControls.ImageButton @__ctrl;
+            @__ctrl = new System.Web.UI.WebControls.ImageButton();
+            this.btn_dicharge = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this.Page);
+            @__ctrl.ID = "btn_dicharge";
+            @__ctrl.ImageUrl = "~/Button/discharge.png";
+            // The click is wired here to btn_dicharge_Click, which is defined on the discharge
+            // base class. Renaming either side breaks the build.
+            @__ctrl.Click += new System.Web.UI.ImageClickEventHandler(this.btn_dicharge_Click);
+            return @__ctrl;
         }
         
-        [DebuggerNonUserCodeAttribute()]
-        private Label __BuildControlLabel17() {
-            Label __ctrl = new System.Web.UI.WebControls.Label();
-            this.Label17 = __ctrl;
-            __ctrl.ApplyStyleSheetSkin(this);
-            __ctrl.ID = "Label17";
-            FontInfo __ctrl1;
-            __ctrl1 = __ctrl.Font;
-            string[] __ctrl2 = new string[1];
-            __ctrl2[0] = "Verdana";
-            __ctrl1.Names = __ctrl2;
-            __ctrl.Font.Size = new System.Web.UI.WebControls.FontUnit(new System.Web.UI.WebControls.Unit(8, System.Web.UI.WebControls.UnitType.Point));
-            __ctrl.ForeColor = System.Drawing.Color.MediumBlue;
-            __ctrl.Width = new System.Web.UI.WebControls.Unit(98, System.Web.UI.WebControls.UnitType.Percentage);
-            return __ctrl;
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.Label @__BuildControllbl_discharge_msg() {
+            System.Web.UI.WebControls.Label @__ctrl;
+            @__ctrl = new System.Web.UI.WebControls.Label();
+            this.lbl_discharge_msg = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this.Page);
+            @__ctrl.ID = "lbl_discharge_msg";
+            @__ctrl.Font.Names = new string[] {
+                    "Verdana"};
+            @__ctrl.Font.Size = new System.Web.UI.WebControls.FontUnit(new System.Web.UI.WebControls.Unit(8D, System.Web.UI.WebControls.UnitType.Point));
+            @__ctrl.ForeColor = System.Drawing.Color.Red;
+            @__ctrl.Width = new System.Web.UI.WebControls.Unit(98D, System.Web.UI.WebControls.UnitType.Percentage);
+            return @__ctrl;
         }
         
-        [DebuggerNonUserCodeAttribute()]
-        private Label __BuildControlLabel18() {
-            Label __ctrl = new System.Web.UI.WebControls.Label();
-            this.Label18 = __ctrl;
-            __ctrl.ApplyStyleSheetSkin(this);
-            __ctrl.ID = "Label18";
-            FontInfo __ctrl1;
-            __ctrl1 = __ctrl.Font;
-            string[] __ctrl2 = new string[1];
-            __ctrl2[0] = "Verdana";
-            __ctrl1.Names = __ctrl2;
-            __ctrl.Font.Size = new System.Web.UI.WebControls.FontUnit(new System.Web.UI.WebControls.Unit(8, System.Web.UI.WebControls.UnitType.Point));
-            __ctrl.ForeColor = System.Drawing.Color.MediumBlue;
-            __ctrl.Width = new System.Web.UI.WebControls.Unit(98, System.Web.UI.WebControls.UnitType.Percentage);
-            return __ctrl;
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.HtmlControls.HtmlTableCell @__BuildControl__control243() {
+            System.Web.UI.HtmlControls.HtmlTableCell @__ctrl;
+            @__ctrl = new System.Web.UI.HtmlControls.HtmlTableCell("td");
+            @__ctrl.Align = "center";
+            ((System.Web.UI.IAttributeAccessor)(@__ctrl)).SetAttribute("class", "td_bg_light_grey");
+            @__ctrl.ColSpan = 4;
+            ((System.Web.UI.IAttributeAccessor)(@__ctrl)).SetAttribute("style", @"padding-right: 5px;
+                                                        padding-left: 5px; padding-bottom: 5px; width: 100%; padding-top: 5px");
+            System.Web.UI.IParserAccessor @__parser;
+            @__parser = ((System.Web.UI.IParserAccessor)(@__ctrl));
+            // This run continues the same resource: 68009 + 3002 = 71011, 71011 + 897 = 71908, and
+            // so on up to 76318 + 1295 = 77613, the offset the child-details cell reads next.
+            @__parser.AddParsedSubObject(this.CreateResourceBasedLiteralControl(68009, 3002, true));
+            System.Web.UI.WebControls.DropDownList @__ctrl1;
+            // drp_discharge_cause comes first in the cell, ahead of the date and time entry.
+            @__ctrl1 = this.BuildDischargeCauseList();
+            @__parser.AddParsedSubObject(@__ctrl1);
+            @__parser.AddParsedSubObject(this.CreateResourceBasedLiteralControl(71011, 897, true));
+            System.Web.UI.HtmlControls.HtmlTableRow @__ctrl2;
+            @__ctrl2 = this.BuildCauseOfDeathRow();
+            @__parser.AddParsedSubObject(@__ctrl2);
+            @__parser.AddParsedSubObject(this.CreateResourceBasedLiteralControl(71908, 778, true));
+            System.Web.UI.WebControls.Label @__ctrl3;
+            // lbl_p_dischargeDT is placed just before the three time lists.
+            @__ctrl3 = this.BuildDischargeDateLabel();
+            @__parser.AddParsedSubObject(@__ctrl3);
+            @__parser.AddParsedSubObject(this.CreateResourceBasedLiteralControl(72686, 774, true));
+            System.Web.UI.WebControls.DropDownList @__ctrl4;
+            // DropDownList1 is the first of the three time lists.
+            @__ctrl4 = this.BuildHourList();
+            @__parser.AddParsedSubObject(@__ctrl4);
+            // The literal puts a non-breaking space and a colon between DropDownList1 and
+            // DropDownList2.
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("&nbsp;:\r\n                                                                                "));
+            System.Web.UI.WebControls.DropDownList @__ctrl5;
+            @__ctrl5 = this.@__BuildControlDropDownList2();
+            @__parser.AddParsedSubObject(@__ctrl5);
+            // A single non-breaking space separates DropDownList2 from the AM/PM list.
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("&nbsp;"));
+            System.Web.UI.WebControls.DropDownList @__ctrl6;
+            @__ctrl6 = this.@__BuildControlDropDownList3();
+            @__parser.AddParsedSubObject(@__ctrl6);
+            @__parser.AddParsedSubObject(this.CreateResourceBasedLiteralControl(73460, 873, true));
+            System.Web.UI.HtmlControls.HtmlTableRow @__ctrl7;
+            // The warning row is nested inside this cell, after the time entry and before the
+            // confirm button.
+            @__ctrl7 = this.@__BuildControltr_child1();
+            @__parser.AddParsedSubObject(@__ctrl7);
+            @__parser.AddParsedSubObject(this.CreateResourceBasedLiteralControl(74333, 1331, true));
+            System.Web.UI.WebControls.ImageButton @__ctrl8;
+            @__ctrl8 = this.@__BuildControlbtn_dicharge();
+            @__parser.AddParsedSubObject(@__ctrl8);
+            @__parser.AddParsedSubObject(this.CreateResourceBasedLiteralControl(75664, 654, true));
+            System.Web.UI.WebControls.Label @__ctrl9;
+            @__ctrl9 = this.@__BuildControllbl_discharge_msg();
+            @__parser.AddParsedSubObject(@__ctrl9);
+            @__parser.AddParsedSubObject(this.CreateResourceBasedLiteralControl(76318, 1295, true));
+            return @__ctrl;
         }
         
-        [DebuggerNonUserCodeAttribute()]
-        private Label __BuildControlLabel19() {
-            Label __ctrl = new System.Web.UI.WebControls.Label();
-            this.Label19 = __ctrl;
-            __ctrl.ApplyStyleSheetSkin(this);
-            __ctrl.ID = "Label19";
-            FontInfo __ctrl1;
-            __ctrl1 = __ctrl.Font;
-            string[] __ctrl2 = new string[1];
-            __ctrl2[0] = "Verdana";
-            __ctrl1.Names = __ctrl2;
-            __ctrl.Font.Size = new System.Web.UI.WebControls.FontUnit(new System.Web.UI.WebControls.Unit(8, System.Web.UI.WebControls.UnitType.Point));
-            __ctrl.ForeColor = System.Drawing.Color.MediumBlue;
-            __ctrl.Width = new System.Web.UI.WebControls.Unit(98, System.Web.UI.WebControls.UnitType.Percentage);
-            return __ctrl;
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private void @__BuildControl__control242(System.Web.UI.HtmlControls.HtmlTableCellCollection @__ctrl) {
+            
+            System.Web.UI.HtmlControls.HtmlTableCell @__ctrl1;
+            @__ctrl1 = this.@__BuildControl__control243();
+            @__ctrl.Add(@__ctrl1);
         }
         
-        [DebuggerNonUserCodeAttribute()]
-        private Label __BuildControlLabel20() {
-            Label __ctrl = new System.Web.UI.WebControls.Label();
-            this.Label20 = __ctrl;
-            __ctrl.ApplyStyleSheetSkin(this);
-            __ctrl.ID = "Label20";
-            FontInfo __ctrl1;
-            __ctrl1 = __ctrl.Font;
-            string[] __ctrl2 = new string[1];
-            __ctrl2[0] = "Verdana";
-            __ctrl1.Names = __ctrl2;
-            __ctrl.Font.Size = new System.Web.UI.WebControls.FontUnit(new System.Web.UI.WebControls.Unit(8, System.Web.UI.WebControls.UnitType.Point));
-            __ctrl.ForeColor = System.Drawing.Color.MediumBlue;
-            __ctrl.Width = new System.Web.UI.WebControls.Unit(98, System.Web.UI.WebControls.UnitType.Percentage);
-            return __ctrl;
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.HtmlControls.HtmlTableRow @__BuildControl__control241() {
+            System.Web.UI.HtmlControls.HtmlTableRow @__ctrl;
+            @__ctrl = new System.Web.UI.HtmlControls.HtmlTableRow();
+            this.@__BuildControl__control242(@__ctrl.Cells);
+            return @__ctrl;
         }
         
-        [DebuggerNonUserCodeAttribute()]
-        private Label __BuildControlLabel21() {
-            Label __ctrl = new System.Web.UI.WebControls.Label();
-            this.Label21 = __ctrl;
-            __ctrl.ApplyStyleSheetSkin(this);
-            __ctrl.ID = "Label21";
-            FontInfo __ctrl1;
-            __ctrl1 = __ctrl.Font;
-            string[] __ctrl2 = new string[1];
-            __ctrl2[0] = "Verdana";
-            __ctrl1.Names = __ctrl2;
-            __ctrl.Font.Size = new System.Web.UI.WebControls.FontUnit(new System.Web.UI.WebControls.Unit(8, System.Web.UI.WebControls.UnitType.Point));
-            __ctrl.ForeColor = System.Drawing.Color.MediumBlue;
-            __ctrl.Width = new System.Web.UI.WebControls.Unit(98, System.Web.UI.WebControls.UnitType.Percentage);
-            return __ctrl;
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.HtmlControls.HtmlTableCell @__BuildControl__control333() {
+            System.Web.UI.HtmlControls.HtmlTableCell @__ctrl;
+            @__ctrl = new System.Web.UI.HtmlControls.HtmlTableCell("td");
+            @__ctrl.Align = "center";
+            ((System.Web.UI.IAttributeAccessor)(@__ctrl)).SetAttribute("class", "td_bg_light_grey");
+            @__ctrl.ColSpan = 4;
+            System.Web.UI.IParserAccessor @__parser;
+            @__parser = ((System.Web.UI.IParserAccessor)(@__ctrl));
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                                                    "));
+            return @__ctrl;
         }
         
-        [DebuggerNonUserCodeAttribute()]
-        private Label __BuildControlLabel22() {
-            Label __ctrl = new System.Web.UI.WebControls.Label();
-            this.Label22 = __ctrl;
-            __ctrl.ApplyStyleSheetSkin(this);
-            __ctrl.ID = "Label22";
-            FontInfo __ctrl1;
-            __ctrl1 = __ctrl.Font;
-            string[] __ctrl2 = new string[1];
-            __ctrl2[0] = "Verdana";
-            __ctrl1.Names = __ctrl2;
-            __ctrl.Font.Size = new System.Web.UI.WebControls.FontUnit(new System.Web.UI.WebControls.Unit(8, System.Web.UI.WebControls.UnitType.Point));
-            __ctrl.ForeColor = System.Drawing.Color.MediumBlue;
-            __ctrl.Width = new System.Web.UI.WebControls.Unit(98, System.Web.UI.WebControls.UnitType.Percentage);
-            return __ctrl;
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private void @__BuildControl__control332(System.Web.UI.HtmlControls.HtmlTableCellCollection @__ctrl) {
+            
+            System.Web.UI.HtmlControls.HtmlTableCell @__ctrl1;
+            @__ctrl1 = this.@__BuildControl__control333();
+            @__ctrl.Add(@__ctrl1);
         }
         
-        [DebuggerNonUserCodeAttribute()]
-        private ListItem __BuildControl__control51() {
-            ListItem __ctrl = new System.Web.UI.WebControls.ListItem();
-            // This prompt item has no Value of its own, so its Value is "Select Cause". A check
-            // for "nothing chosen" can test SelectedIndex == 0 or that text.
-            __ctrl.Text = "Select Cause";
-            return __ctrl;
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.HtmlControls.HtmlTableRow @__BuildControl__control331() {
+            System.Web.UI.HtmlControls.HtmlTableRow @__ctrl;
+            @__ctrl = new System.Web.UI.HtmlControls.HtmlTableRow();
+            this.@__BuildControl__control332(@__ctrl.Cells);
+            return @__ctrl;
         }
         
-        [DebuggerNonUserCodeAttribute()]
-        private ListItem __BuildControl__control52() {
-            ListItem __ctrl = new System.Web.UI.WebControls.ListItem();
-            __ctrl.Text = "Cured";
-            return __ctrl;
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private void @__BuildControl__control204(System.Web.UI.HtmlControls.HtmlTableRowCollection @__ctrl) {
+            
+            System.Web.UI.HtmlControls.HtmlTableRow @__ctrl1;
+            @__ctrl1 = this.@__BuildControl__control205();
+            @__ctrl.Add(@__ctrl1);
+
+            System.Web.UI.HtmlControls.HtmlTableRow @__ctrl2;
+            @__ctrl2 = this.@__BuildControl__control208();
+            @__ctrl.Add(@__ctrl2);
+
+            System.Web.UI.HtmlControls.HtmlTableRow @__ctrl3;
+            @__ctrl3 = this.@__BuildControlTr5();
+            @__ctrl.Add(@__ctrl3);
+
+            System.Web.UI.HtmlControls.HtmlTableRow @__ctrl4;
+            @__ctrl4 = this.@__BuildControlTr6();
+            @__ctrl.Add(@__ctrl4);
+
+            System.Web.UI.HtmlControls.HtmlTableRow @__ctrl5;
+            @__ctrl5 = this.@__BuildControl__control241();
+            @__ctrl.Add(@__ctrl5);
+
+            System.Web.UI.HtmlControls.HtmlTableRow @__ctrl6;
+            @__ctrl6 = this.@__BuildControl__control331();
+            @__ctrl.Add(@__ctrl6);
         }
         
-        [DebuggerNonUserCodeAttribute()]
-        private ListItem __BuildControl__control53() {
-            ListItem __ctrl = new System.Web.UI.WebControls.ListItem();
-            // This item's text is what server code receives for a death, because Value falls back
-            // to Text.
-            __ctrl.Text = "Expired";
-            return __ctrl;
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.HtmlControls.HtmlTable @__BuildControltbl_billDRP() {
+            System.Web.UI.HtmlControls.HtmlTable @__ctrl;
+            @__ctrl = new System.Web.UI.HtmlControls.HtmlTable();
+            this.tbl_billDRP = @__ctrl;
+            @__ctrl.ID = "tbl_billDRP";
+            @__ctrl.Border = 0;
+            @__ctrl.CellPadding = 0;
+            @__ctrl.CellSpacing = 0;
+            ((System.Web.UI.IAttributeAccessor)(@__ctrl)).SetAttribute("style", @"border-right: #2c61a9 1px solid; border-top: #2c61a9 1px solid; border-left: #2c61a9 1px solid;
+                                                width: 100%; border-bottom: #2c61a9 1px solid");
+            this.@__BuildControl__control204(@__ctrl.Rows);
+            return @__ctrl;
         }
         
-        [DebuggerNonUserCodeAttribute()]
-        private ListItem __BuildControl__control54() {
-            ListItem __ctrl = new System.Web.UI.WebControls.ListItem();
-            __ctrl.Text = "Transferred";
-            return __ctrl;
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.HtmlControls.HtmlTableCell @__BuildControl__control203() {
+            System.Web.UI.HtmlControls.HtmlTableCell @__ctrl;
+            @__ctrl = new System.Web.UI.HtmlControls.HtmlTableCell("td");
+            @__ctrl.Align = "center";
+            @__ctrl.VAlign = "top";
+            @__ctrl.ColSpan = 6;
+            ((System.Web.UI.IAttributeAccessor)(@__ctrl)).SetAttribute("style", "width: 1122px");
+            System.Web.UI.IParserAccessor @__parser;
+            @__parser = ((System.Web.UI.IParserAccessor)(@__ctrl));
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                                            "));
+            System.Web.UI.HtmlControls.HtmlTable @__ctrl1;
+            @__ctrl1 = this.@__BuildControltbl_billDRP();
+            @__parser.AddParsedSubObject(@__ctrl1);
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                                        "));
+            return @__ctrl;
         }
         
-        [DebuggerNonUserCodeAttribute()]
-        private ListItem __BuildControl__control55() {
-            ListItem __ctrl = new System.Web.UI.WebControls.ListItem();
-            __ctrl.Text = "Released";
-            return __ctrl;
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private void @__BuildControl__control202(System.Web.UI.HtmlControls.HtmlTableCellCollection @__ctrl) {
+            
+            System.Web.UI.HtmlControls.HtmlTableCell @__ctrl1;
+            @__ctrl1 = this.@__BuildControl__control203();
+            @__ctrl.Add(@__ctrl1);
         }
         
-        [DebuggerNonUserCodeAttribute()]
-        private void __BuildControl__control50(ListItemCollection __ctrl) {
-            // Index 0 is the "Select Cause" prompt, so a real reason always has an index of at
-            // least 1. No Value is set on any item, so each Value equals its Text. Server code
-            // that compares against "Expired" or the other texts breaks if a label is renamed.
-            ListItem __ctrl1;
-            __ctrl1 = this.__BuildControl__control51();
-            __ctrl.Add(__ctrl1);
-            __ctrl1 = this.__BuildControl__control52();
-            __ctrl.Add(__ctrl1);
-            __ctrl1 = this.__BuildControl__control53();
-            __ctrl.Add(__ctrl1);
-            __ctrl1 = this.__BuildControl__control54();
-            __ctrl.Add(__ctrl1);
-            __ctrl1 = this.__BuildControl__control55();
-            __ctrl.Add(__ctrl1);
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.HtmlControls.HtmlTableRow @__BuildControltr_p_details() {
+            System.Web.UI.HtmlControls.HtmlTableRow @__ctrl;
+            @__ctrl = new System.Web.UI.HtmlControls.HtmlTableRow();
+            this.tr_p_details = @__ctrl;
+            @__ctrl.ID = "tr_p_details";
+            this.@__BuildControl__control202(@__ctrl.Cells);
+            return @__ctrl;
         }
         
-        [DebuggerNonUserCodeAttribute()]
-        private DropDownList __BuildControldrp_child_discharge_cause() {
-            DropDownList __ctrl = new System.Web.UI.WebControls.DropDownList();
-            this.drp_child_discharge_cause = __ctrl;
-            __ctrl.ApplyStyleSheetSkin(this);
-            __ctrl.ID = "drp_child_discharge_cause";
-            __ctrl.CssClass = "Form_fields";
-            __ctrl.ForeColor = System.Drawing.Color.MediumBlue;
-            // A fixed width of 119px keeps the list from resizing to its longest text.
-            __ctrl.Width = new System.Web.UI.WebControls.Unit(119, System.Web.UI.WebControls.UnitType.Pixel);
-            // Each selection change causes a postback, so
-            // drp_child_discharge_cause_SelectedIndexChanged runs on the server straight away.
-            // This lets the cause-of-death row be shown or hidden before the form is submitted.
-            __ctrl.AutoPostBack = true;
-            this.__BuildControl__control50(__ctrl.Items);
-            __ctrl.SelectedIndexChanged += new System.EventHandler(this.drp_child_discharge_cause_SelectedIndexChanged);
-            return __ctrl;
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.HtmlControls.HtmlTableCell @__BuildControl__control335() {
+            System.Web.UI.HtmlControls.HtmlTableCell @__ctrl;
+            @__ctrl = new System.Web.UI.HtmlControls.HtmlTableCell("td");
+            @__ctrl.Align = "center";
+            @__ctrl.ColSpan = 6;
+            ((System.Web.UI.IAttributeAccessor)(@__ctrl)).SetAttribute("style", "width: 1122px");
+            System.Web.UI.IParserAccessor @__parser;
+            @__parser = ((System.Web.UI.IParserAccessor)(@__ctrl));
+            @__parser.AddParsedSubObject(this.CreateResourceBasedLiteralControl(77613, 623, true));
+            return @__ctrl;
         }
         
-        [DebuggerNonUserCodeAttribute()]
-        private HtmlTableCell __BuildControltd_deathcause() {
-            HtmlTableCell __ctrl = new System.Web.UI.HtmlControls.HtmlTableCell("td");
-            // The cell is exposed as a field so the label cell can be changed on its own, apart
-            // from the whole tr_cause row.
-            this.td_deathcause = __ctrl;
-            __ctrl.ID = "td_deathcause";
-            __ctrl.Align = "right";
-            __ctrl.Height = "auto";
-            ((IAttributeAccessor)(__ctrl)).SetAttribute("style", "font-size: 8pt; color: #000000;");
-            __ctrl.VAlign = "middle";
-            IParserAccessor __parser = ((IParserAccessor)(__ctrl));
-            __parser.AddParsedSubObject(new LiteralControl("\r\n                                                                    Cause Of Death :"));
-            return __ctrl;
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private void @__BuildControl__control334(System.Web.UI.HtmlControls.HtmlTableCellCollection @__ctrl) {
+            
+            System.Web.UI.HtmlControls.HtmlTableCell @__ctrl1;
+            @__ctrl1 = this.@__BuildControl__control335();
+            @__ctrl.Add(@__ctrl1);
         }
         
-        [DebuggerNonUserCodeAttribute()]
-        private TextBox __BuildControlTextBox1() {
-            TextBox __ctrl = new System.Web.UI.WebControls.TextBox();
-            this.TextBox1 = __ctrl;
-            __ctrl.ApplyStyleSheetSkin(this);
-            __ctrl.ID = "TextBox1";
-            __ctrl.Height = new System.Web.UI.WebControls.Unit(67, System.Web.UI.WebControls.UnitType.Pixel);
-            // MultiLine renders a textarea, so the cause of death can contain line breaks. No
-            // MaxLength is set here.
-            __ctrl.TextMode = System.Web.UI.WebControls.TextBoxMode.MultiLine;
-            __ctrl.Width = new System.Web.UI.WebControls.Unit(176, System.Web.UI.WebControls.UnitType.Pixel);
-            return __ctrl;
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.HtmlControls.HtmlTableRow @__BuildControltr_child_details() {
+            System.Web.UI.HtmlControls.HtmlTableRow @__ctrl;
+            @__ctrl = new System.Web.UI.HtmlControls.HtmlTableRow();
+            this.tr_child_details = @__ctrl;
+            @__ctrl.ID = "tr_child_details";
+            this.@__BuildControl__control334(@__ctrl.Cells);
+            return @__ctrl;
         }
         
-        [DebuggerNonUserCodeAttribute()]
-        private HtmlTableCell __BuildControl__control57() {
-            HtmlTableCell __ctrl = new System.Web.UI.HtmlControls.HtmlTableCell("td");
-            __ctrl.Align = "left";
-            __ctrl.Height = "auto";
-            ((IAttributeAccessor)(__ctrl)).SetAttribute("style", "width: 75%; height: 26px");
-            __ctrl.VAlign = "middle";
-            IParserAccessor __parser = ((IParserAccessor)(__ctrl));
-            __parser.AddParsedSubObject(new LiteralControl("\r\n                                                                    "));
-            TextBox __ctrl1;
-            __ctrl1 = this.__BuildControlTextBox1();
-            __parser.AddParsedSubObject(__ctrl1);
-            return __ctrl;
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private footer_ascx @__BuildControlFooter1() {
+            footer_ascx @__ctrl;
+            @__ctrl = new footer_ascx();
+            this.Footer1 = @__ctrl;
+            // The user control is tied to this page before its ID is set, so it belongs to the
+            // page from the start.
+            @__ctrl.InitializeAsUserControl(this.Page);
+            @__ctrl.ID = "Footer1";
+            return @__ctrl;
         }
         
-        [DebuggerNonUserCodeAttribute()]
-        private void __BuildControl__control56(HtmlTableCellCollection __ctrl) {
-            HtmlTableCell __ctrl1;
-            __ctrl1 = this.__BuildControltd_deathcause();
-            __ctrl.Add(__ctrl1);
-            __ctrl1 = this.__BuildControl__control57();
-            __ctrl.Add(__ctrl1);
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.HtmlControls.HtmlForm @__BuildControlForm1() {
+            System.Web.UI.HtmlControls.HtmlForm @__ctrl;
+            @__ctrl = new System.Web.UI.HtmlControls.HtmlForm();
+            this.Form1 = @__ctrl;
+            @__ctrl.ID = "Form1";
+            // The form posts its values, so list selections and the txtpid text come back in the
+            // request body.
+            @__ctrl.Method = "post";
+            System.Web.UI.IParserAccessor @__parser;
+            @__parser = ((System.Web.UI.IParserAccessor)(@__ctrl));
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n            <div align=\"center\">\r\n                "));
+            header_patient_ascx @__ctrl1;
+            @__ctrl1 = this.@__BuildControlHeader_patient1();
+            @__parser.AddParsedSubObject(@__ctrl1);
+            // The Form1 literals continue from 77613 + 623 = 78236, then 78236 + 427 = 78663, and
+            // end at 86736 + 489, just before the footer.
+            @__parser.AddParsedSubObject(this.CreateResourceBasedLiteralControl(78236, 427, true));
+            username_ascx @__ctrl2;
+            @__ctrl2 = this.@__BuildControlUserName1();
+            @__parser.AddParsedSubObject(@__ctrl2);
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                                        </td>\r\n                        </tr>\r\n                        <tr>\r\n                        <td style=\"width:23%; height: 1px;\" valign=\"top\">\r\n                            "));
+            sidemenu_patient_ascx @__ctrl3;
+            @__ctrl3 = this.@__BuildControlSidemenu_patient1();
+            @__parser.AddParsedSubObject(@__ctrl3);
+            @__parser.AddParsedSubObject(this.CreateResourceBasedLiteralControl(78663, 4853, true));
+            System.Web.UI.WebControls.TextBox @__ctrl4;
+            // txtpid is the patient lookup box. It comes before the two radio buttons and
+            // btn_discharge in the form.
+            @__ctrl4 = this.@__BuildControltxtpid();
+            @__parser.AddParsedSubObject(@__ctrl4);
+            @__parser.AddParsedSubObject(this.CreateResourceBasedLiteralControl(83516, 379, true));
+            System.Web.UI.WebControls.RadioButton @__ctrl5;
+            @__ctrl5 = this.@__BuildControlrb_discharge_details();
+            @__parser.AddParsedSubObject(@__ctrl5);
+            @__parser.AddParsedSubObject(this.CreateResourceBasedLiteralControl(83895, 346, true));
+            System.Web.UI.WebControls.RadioButton @__ctrl6;
+            @__ctrl6 = this.@__BuildControlrb_discharge();
+            @__parser.AddParsedSubObject(@__ctrl6);
+            @__parser.AddParsedSubObject(this.CreateResourceBasedLiteralControl(84241, 375, true));
+            System.Web.UI.WebControls.ImageButton @__ctrl7;
+            // btn_discharge is a separate control from btn_dicharge further down. The two names
+            // differ only by one letter.
+            @__ctrl7 = this.@__BuildControlbtn_discharge();
+            @__parser.AddParsedSubObject(@__ctrl7);
+            @__parser.AddParsedSubObject(this.CreateResourceBasedLiteralControl(84616, 774, true));
+            System.Web.UI.HtmlControls.HtmlTableCell @__ctrl8;
+            // The pending-child, discharge and treatment cells follow in a fixed order. The
+            // literals between them close one table row and open the next.
+            @__ctrl8 = this.@__BuildControltd_pendingchild();
+            @__parser.AddParsedSubObject(@__ctrl8);
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                                    </tr>\r\n                                    <tr>\r\n                                        "));
+            System.Web.UI.HtmlControls.HtmlTableCell @__ctrl9;
+            @__ctrl9 = this.@__BuildControl__control46();
+            @__parser.AddParsedSubObject(@__ctrl9);
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                                    </tr>\r\n                                    <tr>\r\n                                        "));
+            System.Web.UI.HtmlControls.HtmlTableCell @__ctrl10;
+            @__ctrl10 = this.@__BuildControltd_pendingchilddischarge();
+            @__parser.AddParsedSubObject(@__ctrl10);
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                                    </tr>\r\n                                    <tr>\r\n                                        "));
+            System.Web.UI.HtmlControls.HtmlTableCell @__ctrl11;
+            @__ctrl11 = this.@__BuildControl__control134();
+            @__parser.AddParsedSubObject(@__ctrl11);
+            @__parser.AddParsedSubObject(this.CreateResourceBasedLiteralControl(85390, 353, true));
+            System.Web.UI.HtmlControls.HtmlTableCell @__ctrl12;
+            @__ctrl12 = this.@__BuildControltd_pendingchilddetails();
+            @__parser.AddParsedSubObject(@__ctrl12);
+            @__parser.AddParsedSubObject(this.CreateResourceBasedLiteralControl(85743, 353, true));
+            System.Web.UI.HtmlControls.HtmlTableCell @__ctrl13;
+            @__ctrl13 = this.@__BuildControltd_showtreatment();
+            @__parser.AddParsedSubObject(@__ctrl13);
+            @__parser.AddParsedSubObject(this.CreateResourceBasedLiteralControl(86096, 353, true));
+            System.Web.UI.HtmlControls.HtmlTableCell @__ctrl14;
+            @__ctrl14 = this.@__BuildControltd_treatment();
+            @__parser.AddParsedSubObject(@__ctrl14);
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                                    </tr>\r\n                                    <tr>\r\n                                        <td align=\"left\" colspan=\"6\" style=\"width: 1122px;\">\r\n                                                                    "));
+            System.Web.UI.WebControls.Label @__ctrl15;
+            @__ctrl15 = this.@__BuildControlLabel24();
+            @__parser.AddParsedSubObject(@__ctrl15);
+            @__parser.AddParsedSubObject(this.CreateResourceBasedLiteralControl(86449, 287, true));
+            System.Web.UI.WebControls.Label @__ctrl16;
+            @__ctrl16 = this.@__BuildControllblmsg();
+            @__parser.AddParsedSubObject(@__ctrl16);
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("</td>\r\n                                    </tr>\r\n                                    "));
+            System.Web.UI.HtmlControls.HtmlTableRow @__ctrl17;
+            // dlshow_holder, tr_child, tr_p_details and tr_child_details are added in this order,
+            // which is the order they render in.
+            @__ctrl17 = this.@__BuildControldlshow_holder();
+            @__parser.AddParsedSubObject(@__ctrl17);
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                                    "));
+            System.Web.UI.HtmlControls.HtmlTableRow @__ctrl18;
+            @__ctrl18 = this.@__BuildControltr_child();
+            @__parser.AddParsedSubObject(@__ctrl18);
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                                    "));
+            System.Web.UI.HtmlControls.HtmlTableRow @__ctrl19;
+            @__ctrl19 = this.@__BuildControltr_p_details();
+            @__parser.AddParsedSubObject(@__ctrl19);
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("                                    \r\n                                    "));
+            System.Web.UI.HtmlControls.HtmlTableRow @__ctrl20;
+            @__ctrl20 = this.@__BuildControltr_child_details();
+            @__parser.AddParsedSubObject(@__ctrl20);
+            @__parser.AddParsedSubObject(this.CreateResourceBasedLiteralControl(86736, 489, true));
+            footer_ascx @__ctrl21;
+            @__ctrl21 = this.@__BuildControlFooter1();
+            @__parser.AddParsedSubObject(@__ctrl21);
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n           </div>\r\n            \r\n\t\t"));
+            return @__ctrl;
         }
         
-        [DebuggerNonUserCodeAttribute()]
-        private HtmlTableRow __BuildControltr_cause() {
-            HtmlTableRow __ctrl = new System.Web.UI.HtmlControls.HtmlTableRow();
-            this.tr_cause = __ctrl;
-            __ctrl.ID = "tr_cause";
-            __ctrl.Height = "auto";
-            this.__BuildControl__control56(__ctrl.Cells);
-            return __ctrl;
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private void @__BuildControlTree(discharge_aspx @__ctrl) {
+            @__ctrl.EnableEventValidation = false;
+            // Culture setup runs before any control is created, so text and values built below
+            // follow the culture chosen for this request.
+            @__ctrl.InitializeCulture();
+            System.Web.UI.IParserAccessor @__parser;
+            @__parser = ((System.Web.UI.IParserAccessor)(@__ctrl));
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n\r\n<!DOCTYPE html PUBLIC \"-//W3C//DTD XHTML 1.0 Transitional//EN\" \"http://www.w3.org/TR/xhtml1/DTD/xhtml1-transitional.dtd\">\r\n\r\n<html xmlns=\"http://www.w3.org/1999/xhtml\" >\r\n"));
+            System.Web.UI.HtmlControls.HtmlHead @__ctrl1;
+            @__ctrl1 = this.@__BuildControl__control2();
+            @__parser.AddParsedSubObject(@__ctrl1);
+            // The ajax.js script tag is rendered before the form markup in the body.
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n<body >\r\n\t\t<script type=\"text/javascript\" language=\"javascript\" src=\"Jsscript/ajax.js\">\r\n\t\t</script>\r\n\t\t"));
+            System.Web.UI.HtmlControls.HtmlForm @__ctrl2;
+            @__ctrl2 = this.@__BuildControlForm1();
+            @__parser.AddParsedSubObject(@__ctrl2);
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n\t</body>\r\n</HTML>\r\n"));
         }
         
-        [DebuggerNonUserCodeAttribute()]
-        private ListItem __BuildControl__control59() {
-            ListItem __ctrl = new System.Web.UI.WebControls.ListItem();
-            __ctrl.Text = "01";
-            return __ctrl;
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        protected override void FrameworkInitialize() {
+            // The base initialization runs first, so the page is ready before any child control is
+            // attached to it.
+            base.FrameworkInitialize();
+            // The string resource pointer has to be set before the control tree is built. Every
+            // CreateResourceBasedLiteralControl call below reads its markup from this resource by
+            // offset and length, and nothing can be read until the pointer exists.
+            this.SetStringResourcePointer(discharge_aspx.@__stringResource, 0);
+            // The tree is built only after the resource pointer is set and after the base
+            // initialization. Moving this call above either one breaks the resource-based
+            // literals.
+            this.@__BuildControlTree(this);
+            // These dependencies are registered with the page, so a change to a listed file is
+            // tracked by the framework.
+            this.AddWrappedFileDependencies(discharge_aspx.@__fileDependencies);
         }
         
-        [DebuggerNonUserCodeAttribute()]
-        private ListItem __BuildControl__control60() {
-            ListItem __ctrl = new System.Web.UI.WebControls.ListItem();
-            __ctrl.Text = "02";
-            return __ctrl;
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public override int GetTypeHashCode() {
+            // The framework uses this fixed value to identify the page type. It has to stay the
+            // same across builds of this page, or posted-back state tied to the type may no longer
+            // match.
+            return -2089242114;
         }
         
-        [DebuggerNonUserCodeAttribute()]
-        private ListItem __BuildControl__control61() {
-            ListItem __ctrl = new System.Web.UI.WebControls.ListItem();
-            __ctrl.Text = "03";
-            return __ctrl;
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public override void ProcessRequest(System.Web.HttpContext context) {
+            base.ProcessRequest(context);
+        }
+    }
+}
+namespace __ASP {
+    /// <summary>
+    ///FastObjectFactory_app_web_discharge_aspx_cdcab7d2 类。
+    ///</summary>
+    internal class FastObjectFactory_app_web_discharge_aspx_cdcab7d2 {
+        
+        /// <summary>
+        /// The private constructor means this factory type is never created as an object. Only its
+        /// static method is used.
+        /// </summary>
+        private FastObjectFactory_app_web_discharge_aspx_cdcab7d2() {
         }
         
-        [DebuggerNonUserCodeAttribute()]
-        private ListItem __BuildControl__control62() {
-            ListItem __ctrl = new System.Web.UI.WebControls.ListItem();
-            __ctrl.Text = "04";
-            return __ctrl;
-        }
-        
-        [DebuggerNonUserCodeAttribute()]
-        private ListItem __BuildControl__control63() {
-            ListItem __ctrl = new System.Web.UI.WebControls.ListItem();
-            __ctrl.Text = "05";
-            return __ctrl;
-        }
-        
-        [DebuggerNonUserCodeAttribute()]
-        private ListItem __BuildControl__control64() {
-            ListItem __ctrl = new System.Web.UI.WebControls.ListItem();
-            __ctrl.Text = "06";
-            return __ctrl;
-        }
-        
-        [DebuggerNonUserCodeAttribute()]
-        private ListItem __BuildControl__control65() {
-            ListItem __ctrl = new System.Web.UI.WebControls.ListItem();
-            __ctrl.Text = "07";
-            return __ctrl;
-        }
-        
-        [DebuggerNonUserCodeAttribute()]
-        private ListItem __BuildControl__control66() {
-            ListItem __ctrl = new System.Web.UI.WebControls.ListItem();
-            __ctrl.Text = "08";
-            return __ctrl;
-        }
-        
-        [DebuggerNonUserCodeAttribute()]
-        private ListItem __BuildControl__control67() {
-            ListItem __ctrl = new System.Web.UI.WebControls.ListItem();
-            __ctrl.Text = "09";
-            return __ctrl;
-        }
-        
-        [DebuggerNonUserCodeAttribute()]
-        private ListItem __BuildControl__control68() {
-            ListItem __ctrl = new System.Web.UI.WebControls.ListItem();
-            __ctrl.Text = "10";
-            return __ctrl;
-        }
-        
-        [DebuggerNonUserCodeAttribute()]
-        private ListItem __BuildControl__control69() {
-            ListItem __ctrl = new System.Web.UI.WebControls.ListItem();
-            __ctrl.Text = "11";
-            return __ctrl;
-        }
-        
-        [DebuggerNonUserCodeAttribute()]
-        private ListItem __BuildControl__control70() {
-            ListItem __ctrl = new System.Web.UI.WebControls.ListItem();
-            __ctrl.Text = "12";
-            return __ctrl;
-        }
-        
-        [DebuggerNonUserCodeAttribute()]
-        private void __BuildControl__control58(ListItemCollection __ctrl) {
-            ListItem __ctrl1;
-            __ctrl1 = this.__BuildControl__control59();
-            __ctrl.Add(__ctrl1);
-            __ctrl1 = this.__BuildControl__control60();
-            __ctrl.Add(__ctrl1);
-            __ctrl1 = this.__BuildControl__control61();
-            __ctrl.Add(__ctrl1);
-            __ctrl1 = this.__BuildControl__control62();
-            __ctrl.Add(__ctrl1);
-            __ctrl1 = this.__BuildControl__control63();
-            __ctrl.Add(__ctrl1);
-            __ctrl1 = this.__BuildControl__control64();
-            __ctrl.Add(__ctrl1);
-            __ctrl1 = this.__BuildControl__control65();
-            __ctrl.Add(__ctrl1);
-            __ctrl1 = this.__BuildControl__control66();
-            __ctrl.Add(__ctrl1);
-            __ctrl1 = this.__BuildControl__control67();
-            __ctrl.Add(__ctrl1);
-            __ctrl1 = this.__BuildControl__control68();
-            __ctrl.Add(__ctrl1);
-            __ctrl1 = this.__BuildControl__control69();
-            __ctrl.Add(__ctrl1);
-            __ctrl1 = this.__BuildControl__control70();
-            __ctrl.Add(__ctrl1);
-        }
-        
-        [DebuggerNonUserCodeAttribute()]
-        private DropDownList __BuildControldr_hrs() {
-            DropDownList __ctrl = new System.Web.UI.WebControls.DropDownList();
-            // dr_hrs has no AutoPostBack, so the selected hour is only read when some other
-            // control posts the form.
-            this.dr_hrs = __ctrl;
-            __ctrl.ApplyStyleSheetSkin(this);
-            __ctrl.ID = "dr_hrs";
-            this.__BuildControl__control58(__ctrl.Items);
-            return __ctrl;
-        }
-        
-        [DebuggerNonUserCodeAttribute()]
-        private ListItem __BuildControl__control72() {
-            ListItem __ctrl = new System.Web.UI.WebControls.ListItem();
-            __ctrl.Text = "01";
-            return __ctrl;
-        }
-        
-        [DebuggerNonUserCodeAttribute()]
-        private ListItem __BuildControl__control73() {
-            ListItem __ctrl = new System.Web.UI.WebControls.ListItem();
-            __ctrl.Text = "02";
-            return __ctrl;
-        }
-        
-        [DebuggerNonUserCodeAttribute()]
-        private ListItem __BuildControl__control74() {
-            ListItem __ctrl = new System.Web.UI.WebControls.ListItem();
-            __ctrl.Text = "03";
-            return __ctrl;
-        }
-        
-        [DebuggerNonUserCodeAttribute()]
-        private ListItem __BuildControl__control75() {
-            ListItem __ctrl = new System.Web.UI.WebControls.ListItem();
-            __ctrl.Text = "04";
-            return __ctrl;
-        }
-        
-        [DebuggerNonUserCodeAttribute()]
-        private ListItem __BuildControl__control76() {
-            ListItem __ctrl = new System.Web.UI.WebControls.ListItem();
-            __ctrl.Text = "05";
-            return __ctrl;
-        }
-        
-        [DebuggerNonUserCodeAttribute()]
-        private ListItem __BuildControl__control77() {
-            ListItem __ctrl = new System.Web.UI.WebControls.ListItem();
-            __ctrl.Text = "06";
-            return __ctrl;
-        }
-        
-        [DebuggerNonUserCodeAttribute()]
-        private ListItem __BuildControl__control78() {
-            ListItem __ctrl = new System.Web.UI.WebControls.ListItem();
-            __ctrl.Text = "07";
-            return __ctrl;
-        }
-        
-        [DebuggerNonUserCodeAttribute()]
-        private ListItem __BuildControl__control79() {
-            ListItem __ctrl = new System.Web.UI.WebControls.ListItem();
-            __ctrl.Text = "08";
-            return __ctrl;
-        }
-        
-        [DebuggerNonUserCodeAttribute()]
-        private ListItem __BuildControl__control80() {
-            ListItem __ctrl = new System.Web.UI.WebControls.ListItem();
-            __ctrl.Text = "09";
-            return __ctrl;
-        }
-        
-        [DebuggerNonUserCodeAttribute()]
-        private ListItem __BuildControl__control81() {
-            ListItem __ctrl = new System.Web.UI.WebControls.ListItem();
-            __ctrl.Text = "10";
-            return __ctrl;
-        }
-        
-        [DebuggerNonUserCodeAttribute()]
-        private ListItem __BuildControl__control82() {
-            ListItem __ctrl = new System.Web.UI.WebControls.ListItem();
-            __ctrl.Text = "11";
-            return __ctrl;
-        }
-        
-        [DebuggerNonUserCodeAttribute()]
-        private ListItem __BuildControl__control83() {
-            ListItem __ctrl = new System.Web.UI.WebControls.ListItem();
-            __ctrl.Text = "12";
-            return __ctrl;
-        }
-        
-        [DebuggerNonUserCodeAttribute()]
-        private ListItem __BuildControl__control84() {
-            ListItem __ctrl = new System.Web.UI.WebControls.ListItem();
-            __ctrl.Text = "13";
-            return __ctrl;
-        }
-        
-        [DebuggerNonUserCodeAttribute()]
-        private ListItem __BuildControl__control85() {
-            ListItem __ctrl = new System.Web.UI.WebControls.ListItem();
-            __ctrl.Text = "14";
-            return __ctrl;
+        /// <summary>
+        /// Creates the page with a direct constructor call, with no reflection involved.
+        /// </summary>
+        private static object Create_ASP_discharge_aspx() {
+            return new ASP.discharge_aspx();
         }
     }
 }
