@@ -614,111 +614,71 @@ namespace ASP {
             @__ctrl.ID = "td_pendingchilddischarge";
             @__ctrl.VAlign = "top";
             System.Web.UI.IParserAccessor @__parser = ((System.Web.UI.IParserAccessor)(@__ctrl));
-            global::System.Web.UI.LiteralControl @__ctrl1;
             // Static markup around the controls comes from the page resource block. The two
             // numbers are an offset and a length into that block, so the markup and these pairs
             // must change together or the wrong text is rendered.
-            @__ctrl1 = this.CreateResourceBasedLiteralControl(3160, 2733, true);
-            @__parser.AddParsedSubObject(@__ctrl1);
+            @__parser.AddParsedSubObject(this.CreateResourceBasedLiteralControl(3160, 2733, true));
     System.Web.UI.WebControls.Label @__ctrl2 = this.@__BuildControlLabel13();
             @__parser.AddParsedSubObject(@__ctrl2);
-            global::System.Web.UI.LiteralControl @__ctrl3;
             // This literal closes the current cell and row before the next row object is added.
             // Removing it leaves the generated table markup unbalanced.
-            @__ctrl3 = new global::System.Web.UI.LiteralControl();
-            @__ctrl3.Text = "</td>\r\n                                                            </tr>\r\n                                " +
-                "                            ";
-            @__parser.AddParsedSubObject(@__ctrl3);
+            @__parser.AddParsedSubObject(new global::System.Web.UI.LiteralControl("</td>\r\n                                                            </tr>\r\n                                " +
+                "                            "));
     System.Web.UI.HtmlControls.HtmlTableRow @__ctrl4 = this.@__BuildControlTr2();
             @__parser.AddParsedSubObject(@__ctrl4);
-            global::System.Web.UI.LiteralControl @__ctrl5;
-            @__ctrl5 = this.CreateResourceBasedLiteralControl(5893, 894, true);
-            @__parser.AddParsedSubObject(@__ctrl5);
+            @__parser.AddParsedSubObject(this.CreateResourceBasedLiteralControl(5893, 894, true));
     System.Web.UI.WebControls.Label @__ctrl6 = this.@__BuildControlLabel15();
             @__parser.AddParsedSubObject(@__ctrl6);
-            global::System.Web.UI.LiteralControl @__ctrl7;
-            @__ctrl7 = this.CreateResourceBasedLiteralControl(6787, 840, true);
-            @__parser.AddParsedSubObject(@__ctrl7);
+            @__parser.AddParsedSubObject(this.CreateResourceBasedLiteralControl(6787, 840, true));
     System.Web.UI.WebControls.Label @__ctrl8 = this.@__BuildControlLabel16();
             @__parser.AddParsedSubObject(@__ctrl8);
-            global::System.Web.UI.LiteralControl @__ctrl9;
-            @__ctrl9 = this.CreateResourceBasedLiteralControl(7627, 784, true);
-            @__parser.AddParsedSubObject(@__ctrl9);
+            @__parser.AddParsedSubObject(this.CreateResourceBasedLiteralControl(7627, 784, true));
     System.Web.UI.WebControls.Label @__ctrl10 = this.@__BuildControlLabel17();
             @__parser.AddParsedSubObject(@__ctrl10);
-            global::System.Web.UI.LiteralControl @__ctrl11;
-            @__ctrl11 = this.CreateResourceBasedLiteralControl(8411, 829, true);
-            @__parser.AddParsedSubObject(@__ctrl11);
+            @__parser.AddParsedSubObject(this.CreateResourceBasedLiteralControl(8411, 829, true));
     System.Web.UI.WebControls.Label @__ctrl12 = this.@__BuildControlLabel18();
             @__parser.AddParsedSubObject(@__ctrl12);
-            global::System.Web.UI.LiteralControl @__ctrl13;
-            @__ctrl13 = this.CreateResourceBasedLiteralControl(9240, 700, true);
-            @__parser.AddParsedSubObject(@__ctrl13);
+            @__parser.AddParsedSubObject(this.CreateResourceBasedLiteralControl(9240, 700, true));
     System.Web.UI.WebControls.Label @__ctrl14 = this.@__BuildControlLabel19();
             @__parser.AddParsedSubObject(@__ctrl14);
-            global::System.Web.UI.LiteralControl @__ctrl15;
-            @__ctrl15 = this.CreateResourceBasedLiteralControl(9940, 701, true);
-            @__parser.AddParsedSubObject(@__ctrl15);
+            @__parser.AddParsedSubObject(this.CreateResourceBasedLiteralControl(9940, 701, true));
     System.Web.UI.WebControls.Label @__ctrl16 = this.@__BuildControlLabel20();
             @__parser.AddParsedSubObject(@__ctrl16);
-            global::System.Web.UI.LiteralControl @__ctrl17;
-            @__ctrl17 = this.CreateResourceBasedLiteralControl(10641, 700, true);
-            @__parser.AddParsedSubObject(@__ctrl17);
+            @__parser.AddParsedSubObject(this.CreateResourceBasedLiteralControl(10641, 700, true));
     System.Web.UI.WebControls.Label @__ctrl18 = this.@__BuildControlLabel21();
             @__parser.AddParsedSubObject(@__ctrl18);
-            global::System.Web.UI.LiteralControl @__ctrl19;
-            @__ctrl19 = this.CreateResourceBasedLiteralControl(11341, 699, true);
-            @__parser.AddParsedSubObject(@__ctrl19);
+            @__parser.AddParsedSubObject(this.CreateResourceBasedLiteralControl(11341, 699, true));
     System.Web.UI.WebControls.Label @__ctrl20 = this.@__BuildControlLabel22();
             @__parser.AddParsedSubObject(@__ctrl20);
-            global::System.Web.UI.LiteralControl @__ctrl21;
-            @__ctrl21 = this.CreateResourceBasedLiteralControl(12040, 751, true);
-            @__parser.AddParsedSubObject(@__ctrl21);
+            @__parser.AddParsedSubObject(this.CreateResourceBasedLiteralControl(12040, 751, true));
     // The discharge cause list comes right after the last detail label and before tr_cause. Moving
     // it changes which table row it renders in.
     System.Web.UI.WebControls.DropDownList @__ctrl22 = this.@__BuildControldrp_child_discharge_cause();
             @__parser.AddParsedSubObject(@__ctrl22);
-            global::System.Web.UI.LiteralControl @__ctrl23;
-            @__ctrl23 = new global::System.Web.UI.LiteralControl();
-            @__ctrl23.Text = "</td>\r\n                                                            </tr>\r\n                                " +
-                "                            ";
-            @__parser.AddParsedSubObject(@__ctrl23);
+            @__parser.AddParsedSubObject(new global::System.Web.UI.LiteralControl("</td>\r\n                                                            </tr>\r\n                                " +
+                "                            "));
     System.Web.UI.HtmlControls.HtmlTableRow @__ctrl24 = this.@__BuildControltr_cause();
             @__parser.AddParsedSubObject(@__ctrl24);
-            global::System.Web.UI.LiteralControl @__ctrl25;
-            @__ctrl25 = this.CreateResourceBasedLiteralControl(12791, 637, true);
-            @__parser.AddParsedSubObject(@__ctrl25);
+            @__parser.AddParsedSubObject(this.CreateResourceBasedLiteralControl(12791, 637, true));
     // The hour, minute and AM/PM lists sit side by side, separated by the literal " : ". The
     // displayed time is read in that order, for example 10 : 45 PM.
     System.Web.UI.WebControls.DropDownList @__ctrl26 = this.@__BuildControldr_hrs();
             @__parser.AddParsedSubObject(@__ctrl26);
-            global::System.Web.UI.LiteralControl @__ctrl27;
-            @__ctrl27 = new global::System.Web.UI.LiteralControl();
             // The non-breaking space keeps the colon next to the hour list so the two do not wrap
             // onto separate lines.
-            @__ctrl27.Text = "&nbsp;:\r\n                                                                    ";
-            @__parser.AddParsedSubObject(@__ctrl27);
+            @__parser.AddParsedSubObject(new global::System.Web.UI.LiteralControl("&nbsp;:\r\n                                                                    "));
     System.Web.UI.WebControls.DropDownList @__ctrl28 = this.@__BuildControldr_mints();
             @__parser.AddParsedSubObject(@__ctrl28);
-            global::System.Web.UI.LiteralControl @__ctrl29;
-            @__ctrl29 = new global::System.Web.UI.LiteralControl();
-            @__ctrl29.Text = "&nbsp;\r\n                                                                    ";
-            @__parser.AddParsedSubObject(@__ctrl29);
+            @__parser.AddParsedSubObject(new global::System.Web.UI.LiteralControl("&nbsp;\r\n                                                                    "));
     System.Web.UI.WebControls.DropDownList @__ctrl30 = this.@__BuildControldr_ampm();
             @__parser.AddParsedSubObject(@__ctrl30);
-            global::System.Web.UI.LiteralControl @__ctrl31;
-            @__ctrl31 = this.CreateResourceBasedLiteralControl(13428, 758, true);
-            @__parser.AddParsedSubObject(@__ctrl31);
+            @__parser.AddParsedSubObject(this.CreateResourceBasedLiteralControl(13428, 758, true));
     System.Web.UI.WebControls.Label @__ctrl32 = this.@__BuildControlLabel23();
             @__parser.AddParsedSubObject(@__ctrl32);
-            global::System.Web.UI.LiteralControl @__ctrl33;
-            @__ctrl33 = this.CreateResourceBasedLiteralControl(14186, 1319, true);
-            @__parser.AddParsedSubObject(@__ctrl33);
+            @__parser.AddParsedSubObject(this.CreateResourceBasedLiteralControl(14186, 1319, true));
     System.Web.UI.WebControls.ImageButton @__ctrl34 = this.@__BuildControlImageButton1();
             @__parser.AddParsedSubObject(@__ctrl34);
-            global::System.Web.UI.LiteralControl @__ctrl35;
-            @__ctrl35 = this.CreateResourceBasedLiteralControl(15505, 687, true);
-            @__parser.AddParsedSubObject(@__ctrl35);
+            @__parser.AddParsedSubObject(this.CreateResourceBasedLiteralControl(15505, 687, true));
             // Children are rendered in the order they are added. The sequence of literals, labels,
             // rows and dropdowns here is the layout of the cell, so reordering these calls moves
             // content on the page.
@@ -749,10 +709,7 @@ namespace ASP {
             @__ctrl.ColSpan = 6;
             ((System.Web.UI.IAttributeAccessor)(@__ctrl)).SetAttribute("style", "width: 1122px;");
             global::System.Web.UI.IParserAccessor @__parser = ((System.Web.UI.IParserAccessor)(@__ctrl));
-            global::System.Web.UI.LiteralControl @__ctrl1;
-            @__ctrl1 = new global::System.Web.UI.LiteralControl();
-            @__ctrl1.Text = "\r\n                                            ";
-            @__parser.AddParsedSubObject(@__ctrl1);
+            @__parser.AddParsedSubObject(new global::System.Web.UI.LiteralControl("\r\n                                            "));
     // Label25 is the only control in this cell besides the leading whitespace literal. Its text
     // alone decides what the row shows.
     System.Web.UI.WebControls.Label @__ctrl2 = this.@__BuildControlLabel25();
@@ -794,7 +751,7 @@ namespace ASP {
             System.Web.UI.WebControls.Label @__ctrl = ((System.Web.UI.WebControls.Label)(sender));
             // This cast throws InvalidCastException if the label is ever bound outside a
             // DataListItem. That means the label is only valid inside the DataList item template.
-            System.Web.UI.WebControls.DataListItem Container = ((System.Web.UI.WebControls.DataListItem)(((System.Web.UI.WebControls.Label)(@__ctrl)).BindingContainer));
+            System.Web.UI.WebControls.DataListItem Container = ((System.Web.UI.WebControls.DataListItem)(@__ctrl.BindingContainer));
             // Eval here is the page's own Eval, which reads "MotherID" from whichever data item is
             // being bound. Convert.ToString turns a null item value into an empty string, so a
             // record without a mother ID shows a blank label instead of throwing.
@@ -824,7 +781,7 @@ namespace ASP {
 
         public void __DataBinding__control137(object sender, System.EventArgs e) {
             System.Web.UI.WebControls.Label @__ctrl = ((System.Web.UI.WebControls.Label)(sender));
-            System.Web.UI.WebControls.DataListItem Container = ((System.Web.UI.WebControls.DataListItem)(((System.Web.UI.WebControls.Label)(@__ctrl)).BindingContainer));
+            System.Web.UI.WebControls.DataListItem Container = ((System.Web.UI.WebControls.DataListItem)(@__ctrl.BindingContainer));
             // Same binding as the MotherID label, but for "ChildID". The two handlers differ only
             // in the field name, so a renamed column has to be changed in both places that use it.
             @__ctrl.Text = System.Convert.ToString(this.Eval("ChildID"), System.Globalization.CultureInfo.CurrentCulture);

@@ -8,33 +8,31 @@ namespace ASP {
         
         [DebuggerNonUserCodeAttribute()]
         private void __BuildControl__control12(TableItemStyle __ctrl) {
-            __ctrl.BackColor = System.Drawing.Color.FromArgb(((int)(204)), ((int)(204)), ((int)(204)));
+            __ctrl.BackColor = System.Drawing.Color.FromArgb(204, 204, 204);
         }
         
         [DebuggerNonUserCodeAttribute()]
         private void __BuildControl__control13(TableItemStyle __ctrl) {
-            __ctrl.BackColor = System.Drawing.Color.FromArgb(((int)(0)), ((int)(0)), ((int)(153)));
+            __ctrl.BackColor = System.Drawing.Color.FromArgb(0, 0, 153);
             __ctrl.Font.Bold = true;
             __ctrl.ForeColor = System.Drawing.Color.White;
         }
         
         [DebuggerNonUserCodeAttribute()]
         private void __BuildControl__control14(DataGridPagerStyle __ctrl) {
-            __ctrl.BackColor = System.Drawing.Color.FromArgb(((int)(153)), ((int)(153)), ((int)(153)));
+            __ctrl.BackColor = System.Drawing.Color.FromArgb(153, 153, 153);
             __ctrl.ForeColor = System.Drawing.Color.Black;
             __ctrl.HorizontalAlign = System.Web.UI.WebControls.HorizontalAlign.Center;
         }
         
         [DebuggerNonUserCodeAttribute()]
         private void __BuildControl__control15(TableItemStyle __ctrl) {
-            __ctrl.BackColor = System.Drawing.Color.FromArgb(((int)(204)), ((int)(204)), ((int)(204)));
+            __ctrl.BackColor = System.Drawing.Color.FromArgb(204, 204, 204);
         }
         
         [DebuggerNonUserCodeAttribute()]
         private void __BuildControl__control16(TableItemStyle __ctrl) {
-            string[] __ctrl1 = new string[1];
-            __ctrl1[0] = "Verdana";
-            __ctrl.Font.Names = __ctrl1;
+            __ctrl.Font.Names = new string[] { "Verdana" };
             __ctrl.Font.Size = new System.Web.UI.WebControls.FontUnit(new System.Web.UI.WebControls.Unit(8, System.Web.UI.WebControls.UnitType.Point));
         }
         

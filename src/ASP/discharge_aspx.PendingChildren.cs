@@ -17,18 +17,18 @@ namespace ASP {
         private void __BuildControl__control17(DataGridColumnCollection __ctrl) {
             TemplateColumn __ctrl1;
             __ctrl1 = this.__BuildControl__control18();
-            __ctrl.Add(((DataGridColumn)(__ctrl1)));
+            __ctrl.Add(__ctrl1);
             __ctrl1 = this.__BuildControl__control25();
-            __ctrl.Add(((DataGridColumn)(__ctrl1)));
+            __ctrl.Add(__ctrl1);
             BoundColumn __ctrl2;
             __ctrl2 = this.__BuildControl__control29();
-            __ctrl.Add(((DataGridColumn)(__ctrl2)));
+            __ctrl.Add(__ctrl2);
             __ctrl1 = this.__BuildControl__control32();
-            __ctrl.Add(((DataGridColumn)(__ctrl1)));
+            __ctrl.Add(__ctrl1);
             __ctrl1 = this.__BuildControl__control37();
-            __ctrl.Add(((DataGridColumn)(__ctrl1)));
+            __ctrl.Add(__ctrl1);
             __ctrl1 = this.__BuildControl__control41();
-            __ctrl.Add(((DataGridColumn)(__ctrl1)));
+            __ctrl.Add(__ctrl1);
         }
         
         [DebuggerNonUserCodeAttribute()]
@@ -36,13 +36,9 @@ namespace ASP {
             __ctrl.BackColor = System.Drawing.Color.BlanchedAlmond;
             __ctrl.Font.Bold = true;
             __ctrl.Font.Italic = false;
-            FontInfo __ctrl1;
-            __ctrl1 = __ctrl.Font;
             // FontInfo.Names takes an array, and the first entry is the preferred face. Here only
             // Georgia is given, with no fallback.
-            string[] __ctrl2 = new string[1];
-            __ctrl2[0] = "Georgia";
-            __ctrl1.Names = __ctrl2;
+            __ctrl.Font.Names = new string[] { "Georgia" };
             __ctrl.Font.Overline = false;
             // Header text is 9pt Georgia in bold maroon on a BlanchedAlmond background. These
             // values are set explicitly, so they win over any skin.
@@ -69,7 +65,7 @@ namespace ASP {
             // grid is about 1110px wide.
             __ctrl.Width = new System.Web.UI.WebControls.Unit(99, System.Web.UI.WebControls.UnitType.Percentage);
             __ctrl.BackColor = System.Drawing.Color.White;
-            __ctrl.BorderColor = System.Drawing.Color.FromArgb(((int)(153)), ((int)(153)), ((int)(153)));
+            __ctrl.BorderColor = System.Drawing.Color.FromArgb(153, 153, 153);
             __ctrl.BorderStyle = System.Web.UI.WebControls.BorderStyle.Solid;
             __ctrl.BorderWidth = new System.Web.UI.WebControls.Unit(1, System.Web.UI.WebControls.UnitType.Pixel);
             __ctrl.CellPadding = 3;
@@ -152,11 +148,7 @@ namespace ASP {
             // over the theme.
             __ctrl.ApplyStyleSheetSkin(this);
             __ctrl.ID = "Label13";
-            FontInfo __ctrl1;
-            __ctrl1 = __ctrl.Font;
-            string[] __ctrl2 = new string[1];
-            __ctrl2[0] = "Verdana";
-            __ctrl1.Names = __ctrl2;
+            __ctrl.Font.Names = new string[] { "Verdana" };
             __ctrl.Font.Size = new System.Web.UI.WebControls.FontUnit(new System.Web.UI.WebControls.Unit(8, System.Web.UI.WebControls.UnitType.Point));
             __ctrl.ForeColor = System.Drawing.Color.MediumBlue;
             __ctrl.Width = new System.Web.UI.WebControls.Unit(98, System.Web.UI.WebControls.UnitType.Percentage);
@@ -186,11 +178,7 @@ namespace ASP {
             this.Label14 = __ctrl;
             __ctrl.ApplyStyleSheetSkin(this);
             __ctrl.ID = "Label14";
-            FontInfo __ctrl1;
-            __ctrl1 = __ctrl.Font;
-            string[] __ctrl2 = new string[1];
-            __ctrl2[0] = "Verdana";
-            __ctrl1.Names = __ctrl2;
+            __ctrl.Font.Names = new string[] { "Verdana" };
             __ctrl.Font.Size = new System.Web.UI.WebControls.FontUnit(new System.Web.UI.WebControls.Unit(8, System.Web.UI.WebControls.UnitType.Point));
             __ctrl.ForeColor = System.Drawing.Color.MediumBlue;
             __ctrl.Width = new System.Web.UI.WebControls.Unit(98, System.Web.UI.WebControls.UnitType.Percentage);
@@ -243,11 +231,7 @@ namespace ASP {
             this.Label15 = __ctrl;
             __ctrl.ApplyStyleSheetSkin(this);
             __ctrl.ID = "Label15";
-            FontInfo __ctrl1;
-            __ctrl1 = __ctrl.Font;
-            string[] __ctrl2 = new string[1];
-            __ctrl2[0] = "Verdana";
-            __ctrl1.Names = __ctrl2;
+            __ctrl.Font.Names = new string[] { "Verdana" };
             __ctrl.Font.Size = new System.Web.UI.WebControls.FontUnit(new System.Web.UI.WebControls.Unit(8, System.Web.UI.WebControls.UnitType.Point));
             __ctrl.ForeColor = System.Drawing.Color.MediumBlue;
             __ctrl.Width = new System.Web.UI.WebControls.Unit(98, System.Web.UI.WebControls.UnitType.Percentage);
@@ -260,11 +244,7 @@ namespace ASP {
             this.Label16 = __ctrl;
             __ctrl.ApplyStyleSheetSkin(this);
             __ctrl.ID = "Label16";
-            FontInfo __ctrl1;
-            __ctrl1 = __ctrl.Font;
-            string[] __ctrl2 = new string[1];
-            __ctrl2[0] = "Verdana";
-            __ctrl1.Names = __ctrl2;
+            __ctrl.Font.Names = new string[] { "Verdana" };
             __ctrl.Font.Size = new System.Web.UI.WebControls.FontUnit(new System.Web.UI.WebControls.Unit(8, System.Web.UI.WebControls.UnitType.Point));
             __ctrl.ForeColor = System.Drawing.Color.MediumBlue;
             __ctrl.Width = new System.Web.UI.WebControls.Unit(98, System.Web.UI.WebControls.UnitType.Percentage);
@@ -277,11 +257,7 @@ namespace ASP {
             this.Label17 = __ctrl;
             __ctrl.ApplyStyleSheetSkin(this);
             __ctrl.ID = "Label17";
-            FontInfo __ctrl1;
-            __ctrl1 = __ctrl.Font;
-            string[] __ctrl2 = new string[1];
-            __ctrl2[0] = "Verdana";
-            __ctrl1.Names = __ctrl2;
+            __ctrl.Font.Names = new string[] { "Verdana" };
             __ctrl.Font.Size = new System.Web.UI.WebControls.FontUnit(new System.Web.UI.WebControls.Unit(8, System.Web.UI.WebControls.UnitType.Point));
             __ctrl.ForeColor = System.Drawing.Color.MediumBlue;
             __ctrl.Width = new System.Web.UI.WebControls.Unit(98, System.Web.UI.WebControls.UnitType.Percentage);
@@ -294,11 +270,7 @@ namespace ASP {
             this.Label18 = __ctrl;
             __ctrl.ApplyStyleSheetSkin(this);
             __ctrl.ID = "Label18";
-            FontInfo __ctrl1;
-            __ctrl1 = __ctrl.Font;
-            string[] __ctrl2 = new string[1];
-            __ctrl2[0] = "Verdana";
-            __ctrl1.Names = __ctrl2;
+            __ctrl.Font.Names = new string[] { "Verdana" };
             __ctrl.Font.Size = new System.Web.UI.WebControls.FontUnit(new System.Web.UI.WebControls.Unit(8, System.Web.UI.WebControls.UnitType.Point));
             __ctrl.ForeColor = System.Drawing.Color.MediumBlue;
             __ctrl.Width = new System.Web.UI.WebControls.Unit(98, System.Web.UI.WebControls.UnitType.Percentage);
@@ -311,11 +283,7 @@ namespace ASP {
             this.Label19 = __ctrl;
             __ctrl.ApplyStyleSheetSkin(this);
             __ctrl.ID = "Label19";
-            FontInfo __ctrl1;
-            __ctrl1 = __ctrl.Font;
-            string[] __ctrl2 = new string[1];
-            __ctrl2[0] = "Verdana";
-            __ctrl1.Names = __ctrl2;
+            __ctrl.Font.Names = new string[] { "Verdana" };
             __ctrl.Font.Size = new System.Web.UI.WebControls.FontUnit(new System.Web.UI.WebControls.Unit(8, System.Web.UI.WebControls.UnitType.Point));
             __ctrl.ForeColor = System.Drawing.Color.MediumBlue;
             __ctrl.Width = new System.Web.UI.WebControls.Unit(98, System.Web.UI.WebControls.UnitType.Percentage);
@@ -328,11 +296,7 @@ namespace ASP {
             this.Label20 = __ctrl;
             __ctrl.ApplyStyleSheetSkin(this);
             __ctrl.ID = "Label20";
-            FontInfo __ctrl1;
-            __ctrl1 = __ctrl.Font;
-            string[] __ctrl2 = new string[1];
-            __ctrl2[0] = "Verdana";
-            __ctrl1.Names = __ctrl2;
+            __ctrl.Font.Names = new string[] { "Verdana" };
             __ctrl.Font.Size = new System.Web.UI.WebControls.FontUnit(new System.Web.UI.WebControls.Unit(8, System.Web.UI.WebControls.UnitType.Point));
             __ctrl.ForeColor = System.Drawing.Color.MediumBlue;
             __ctrl.Width = new System.Web.UI.WebControls.Unit(98, System.Web.UI.WebControls.UnitType.Percentage);
@@ -345,11 +309,7 @@ namespace ASP {
             this.Label21 = __ctrl;
             __ctrl.ApplyStyleSheetSkin(this);
             __ctrl.ID = "Label21";
-            FontInfo __ctrl1;
-            __ctrl1 = __ctrl.Font;
-            string[] __ctrl2 = new string[1];
-            __ctrl2[0] = "Verdana";
-            __ctrl1.Names = __ctrl2;
+            __ctrl.Font.Names = new string[] { "Verdana" };
             __ctrl.Font.Size = new System.Web.UI.WebControls.FontUnit(new System.Web.UI.WebControls.Unit(8, System.Web.UI.WebControls.UnitType.Point));
             __ctrl.ForeColor = System.Drawing.Color.MediumBlue;
             __ctrl.Width = new System.Web.UI.WebControls.Unit(98, System.Web.UI.WebControls.UnitType.Percentage);
@@ -362,11 +322,7 @@ namespace ASP {
             this.Label22 = __ctrl;
             __ctrl.ApplyStyleSheetSkin(this);
             __ctrl.ID = "Label22";
-            FontInfo __ctrl1;
-            __ctrl1 = __ctrl.Font;
-            string[] __ctrl2 = new string[1];
-            __ctrl2[0] = "Verdana";
-            __ctrl1.Names = __ctrl2;
+            __ctrl.Font.Names = new string[] { "Verdana" };
             __ctrl.Font.Size = new System.Web.UI.WebControls.FontUnit(new System.Web.UI.WebControls.Unit(8, System.Web.UI.WebControls.UnitType.Point));
             __ctrl.ForeColor = System.Drawing.Color.MediumBlue;
             __ctrl.Width = new System.Web.UI.WebControls.Unit(98, System.Web.UI.WebControls.UnitType.Percentage);

@@ -361,11 +361,11 @@ namespace ASP {
             // must use index 0, the only bound slot. Any higher index falls outside the array
             // sized here.
             @__ctrl = new global::System.Web.UI.DataBoundLiteralControl(1, 1);
-            @__ctrl.DataBinding += new global::System.EventHandler(this.__DataBind__control176);
+            @__ctrl.DataBinding += new global::System.EventHandler(this.__DataBinding__control176);
             return @__ctrl;
         }
         
-        public void __DataBind__control176(object sender, global::System.EventArgs e) {
+        public void __DataBinding__control176(object sender, global::System.EventArgs e) {
             global::System.Web.UI.DataBoundLiteralControl @__ctrl;
             global::System.Web.UI.WebControls.DataListItem Container;
             @__ctrl = ((global::System.Web.UI.DataBoundLiteralControl)(sender));
