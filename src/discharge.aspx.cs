@@ -10,9 +10,7 @@ using System.Data.SqlClient;
 public partial class discharge : System.Web.UI.Page
 {
     
-    String i_error { get { return Convert.ToString(ViewState["i_error"]); } set { ViewState["i_error"] = value; } }
-    String dt = "";
-    DateTime t = new DateTime();
+    String last_test_name { get { return Convert.ToString(ViewState["last_test_name"]); } set { ViewState["last_test_name"] = value; } }
 
     protected void Page_Load(object sender, EventArgs e)
     {
@@ -463,7 +461,7 @@ public partial class discharge : System.Web.UI.Page
         }
         catch (Exception ex)
         {
-            lblmsg.Text = ex.Message.ToString();
+            lblmsg.Text = ex.Message;
         }
         finally { con.Close(); con.Dispose(); }
     }
@@ -512,7 +510,7 @@ public partial class discharge : System.Web.UI.Page
         catch (Exception ex)
         {
             lblmsg.Visible = true;
-            lblmsg.Text = ex.Message.ToString();
+            lblmsg.Text = ex.Message;
         }
         finally{con.Close();con.Dispose();}
     }
@@ -598,7 +596,7 @@ public partial class discharge : System.Web.UI.Page
             }
             catch (Exception ex)
             {
-                lblmsg.Text = ex.Message.ToString();
+                lblmsg.Text = ex.Message;
             }
             finally { con.Close(); }
 
@@ -704,21 +702,21 @@ public partial class discharge : System.Web.UI.Page
                         else
                         {
                             tr_child1.Visible = true;
-                            DataSet ps = (DataSet)ViewState["child_ds"];
-                            int mj = ps.Tables[0].Rows.Count;
-                            string asd=null;
-                            for(int q=0;q<mj;q++)
+                            DataSet child_ds = (DataSet)ViewState["child_ds"];
+                            int child_count = child_ds.Tables[0].Rows.Count;
+                            string child_ids=null;
+                            for(int q=0;q<child_count;q++)
                             {
-                                if (asd == null)
+                                if (child_ids == null)
                                 {
-                                    asd = " [" + ((q + 1).ToString()) + "] " + ps.Tables[0].Rows[q]["ChildID"].ToString();
+                                    child_ids = " [" + ((q + 1).ToString()) + "] " + child_ds.Tables[0].Rows[q]["ChildID"].ToString();
                                 }
                                 else
                                 {
-                                    asd = asd + " , [" + ((q + 1).ToString()) + "] " + ps.Tables[0].Rows[q]["ChildID"].ToString();
+                                    child_ids = child_ids + " , [" + ((q + 1).ToString()) + "] " + child_ds.Tables[0].Rows[q]["ChildID"].ToString();
                                 }
                             }
-                            Label27.Text = asd;
+                            Label27.Text = child_ids;
                         }
                     }
                    else if(n1 > 0)
@@ -740,7 +738,7 @@ public partial class discharge : System.Web.UI.Page
             }
             catch (Exception ex)
             {
-                lblmsg.Text = ex.Message.ToString();
+                lblmsg.Text = ex.Message;
             }
             finally { con.Close(); }
 
@@ -761,22 +759,20 @@ public partial class discharge : System.Web.UI.Page
         try
         {
             myConnection.Open();
-            SqlCommand myCommand = null;
-            myCommand = new SqlCommand("HOS_righttime", myConnection);
+            SqlCommand myCommand = new SqlCommand("HOS_righttime", myConnection);
             myCommand.CommandType = CommandType.StoredProcedure;
-            SqlParameter p1 = new SqlParameter();
-            p1 = new SqlParameter("@hid", SqlDbType.Int);
+            SqlParameter p1 = new SqlParameter("@hid", SqlDbType.Int);
             p1.Direction = ParameterDirection.Input;
             p1.Value = Session["hhid"].ToString();
             myCommand.Parameters.Add(p1);
-            t = Convert.ToDateTime(myCommand.ExecuteScalar().ToString());
-            dt= t.ToString("dd MMM yyyy");
+            DateTime t = Convert.ToDateTime(myCommand.ExecuteScalar().ToString());
+            String dt= t.ToString("dd MMM yyyy");
             lbl_p_dischargeDT.Text = dt;
             Label23.Text = dt;
         }
 
         catch (Exception ex)
-        { lblmsg.Text = ex.Message.ToString(); }
+        { lblmsg.Text = ex.Message; }
         finally
         {
             myConnection.Close();
@@ -1100,7 +1096,7 @@ public partial class discharge : System.Web.UI.Page
                                 }
                                 catch (Exception ex)
                                 {
-                                    lbl_discharge_msg.Text = ex.Message.ToString();
+                                    lbl_discharge_msg.Text = ex.Message;
                                     if (trans != null && trans.Connection != null) trans.Rollback();
                                 }
                             }
@@ -1132,7 +1128,7 @@ public partial class discharge : System.Web.UI.Page
             }
         catch (Exception ex)
         {
-            lbl_discharge_msg.Text = ex.Message.ToString();
+            lbl_discharge_msg.Text = ex.Message;
         }
         finally { con.Close(); }
         }
@@ -1186,7 +1182,7 @@ try{
         }
     }
     catch(Exception ex)
-    { lblmsg.Visible = true; lblmsg.Text = ex.Message.ToString(); }
+    { lblmsg.Visible = true; lblmsg.Text = ex.Message; }
     finally{con.Close();con.Dispose();}
 }
 
@@ -1200,10 +1196,10 @@ try{
     }
     protected void DataGrid1_ItemCommand(object source, DataGridCommandEventArgs e)
     {
-        LinkButton chiddischar = (LinkButton)e.Item.FindControl("LinkButton1");
-        Label ab1 =  (Label)e.Item.FindControl("Label26");
-        ViewState["mother"] = ab1.Text;
-        ViewState["child_bind"] = chiddischar.Text;
+        LinkButton lnk_child = (LinkButton)e.Item.FindControl("LinkButton1");
+        Label lbl_mother =  (Label)e.Item.FindControl("Label26");
+        ViewState["mother"] = lbl_mother.Text;
+        ViewState["child_bind"] = lnk_child.Text;
         if (e.CommandName == "child_info")
         {
             td_pendingchild.Visible = true;
@@ -1283,7 +1279,7 @@ try{
                 con.Open();
                 sql = "select * from tblNewBornTreatmentDetails where hid=" + Convert.ToInt32(Session["hhid"].ToString()) + " and  ChildID=@cid ";
                 cmd = new SqlCommand(sql, con);
-                cmd.Parameters.AddWithValue("@cid", chiddischar.Text);
+                cmd.Parameters.AddWithValue("@cid", lnk_child.Text);
                 SqlDataAdapter Ab = new SqlDataAdapter(cmd);
                 DataSet ds = new DataSet();
                 Ab.Fill(ds);
@@ -1318,7 +1314,7 @@ try{
             td_pendingchilddischarge.Visible = false;
             td_showtreatment.Visible = false;
             td_treatment.Visible = true;
-            txtCID.Text = chiddischar.Text;
+            txtCID.Text = lnk_child.Text;
             txtMID.Text = ViewState["mother"].ToString();
         }
         else if (e.CommandName == "cancel")
@@ -1422,7 +1418,7 @@ try{
                     Label25.Text = "Process Failed.Please Try Again Later.";
                 }
             }
-            catch (Exception ex) { Label25.Visible = true; Label25.Text = ex.Message.ToString(); }
+            catch (Exception ex) { Label25.Visible = true; Label25.Text = ex.Message; }
             finally { con.Close(); con.Dispose(); }
         }
     }
@@ -1473,7 +1469,7 @@ try{
     {
 
 
-        if (txtTestnm.Text == i_error)
+        if (txtTestnm.Text == last_test_name)
         {
             Label24.Visible = true;
             Label24.Text = "Same Test Name Is Provided.";
@@ -1484,7 +1480,7 @@ try{
         }
         else
         {
-            i_error = txtTestnm.Text;
+            last_test_name = txtTestnm.Text;
             Label24.Text = "";
             String connectionString;
             connectionString = common.connect();
@@ -1539,7 +1535,7 @@ try{
             catch (Exception ex)
             {
                 Label24.Visible = true;
-                Label24.Text = ex.Message.ToString() + ".<br/><br/><br/><b>RECORD NOT SAVED. CHECK IF THE MOTHER/CHILD ID IS CORRECT OR NOT.</b>";
+                Label24.Text = ex.Message + ".<br/><br/><br/><b>RECORD NOT SAVED. CHECK IF THE MOTHER/CHILD ID IS CORRECT OR NOT.</b>";
 
             }
             finally { con.Close(); }
@@ -1688,7 +1684,7 @@ try{
         catch (Exception ex)
         {
             lblmsg.Visible = true;
-            lblmsg.Text = ex.Message.ToString();
+            lblmsg.Text = ex.Message;
         }
         finally { con.Close(); con.Dispose(); }
     }
