@@ -5,7 +5,7 @@ using Xunit;
 
 namespace DischargeTests
 {
-    // Jobs 3 to 7 and 13: the patient ID search, its two options, and discharging from it.
+    // The patient ID search, its two options, and discharging from it.
     public class PatientTests
     {
         static Site Search(Site site, string id, string option) =>

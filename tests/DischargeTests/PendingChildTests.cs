@@ -6,7 +6,7 @@ using Xunit;
 
 namespace DischargeTests
 {
-    // Jobs 8 to 12: the commands of the pending-children grid.
+    // The commands of the pending-children grid.
     public class PendingChildTests
     {
         [Fact]
