@@ -544,8 +544,7 @@ namespace ASP {
     System.Web.UI.WebControls.ListItem @__ctrl1 = this.@__BuildControl__control132();
     @__ctrl.Add(@__ctrl1);
     System.Web.UI.WebControls.ListItem @__ctrl2 = this.@__BuildControl__control133();
-    // The list holds exactly two entries, AM and PM, at indexes 0 and 1. Code that maps the index
-    // to a half of the day relies on this order.
+    // The list holds exactly two entries, AM and PM, at indexes 0 and 1.
     @__ctrl.Add(@__ctrl2);
         }
         
@@ -569,14 +568,13 @@ namespace ASP {
             this.Label23 = @__ctrl;
             @__ctrl.ApplyStyleSheetSkin(this);
             @__ctrl.ID = "Label23";
-            // An 8-point Verdana font matches the labels in the DataList items, so the message
-            // lines up visually with the list.
+            // Label23 shows the discharge date, in the style of Label13 to Label22 above it.
             @__ctrl.Font.Size = new System.Web.UI.WebControls.FontUnit(new System.Web.UI.WebControls.Unit(8D, System.Web.UI.WebControls.UnitType.Point));
             @__ctrl.Font.Names = new string[] {
                     "Verdana"};
             @__ctrl.ForeColor = System.Drawing.Color.MediumBlue;
             // A width of 98 percent is relative to the containing cell, so the label grows and
-            // shrinks with the 1122px table cell.
+            // shrinks with it.
             @__ctrl.Width = new System.Web.UI.WebControls.Unit(98D, System.Web.UI.WebControls.UnitType.Percentage);
             return @__ctrl;
         }
@@ -660,7 +658,7 @@ namespace ASP {
     System.Web.UI.HtmlControls.HtmlTableRow @__ctrl24 = this.@__BuildControltr_cause();
             @__parser.AddParsedSubObject(@__ctrl24);
             @__parser.AddParsedSubObject(this.CreateResourceBasedLiteralControl(12791, 637, true));
-    // The hour, minute and AM/PM lists sit side by side, separated by the literal " : ". The
+    // The hour, minute and AM/PM lists sit side by side, hour and minute separated by " :". The
     // displayed time is read in that order, for example 10 : 45 PM.
     System.Web.UI.WebControls.DropDownList @__ctrl26 = this.@__BuildControldr_hrs();
             @__parser.AddParsedSubObject(@__ctrl26);
@@ -710,8 +708,7 @@ namespace ASP {
             ((System.Web.UI.IAttributeAccessor)(@__ctrl)).SetAttribute("style", "width: 1122px;");
             global::System.Web.UI.IParserAccessor @__parser = ((System.Web.UI.IParserAccessor)(@__ctrl));
             @__parser.AddParsedSubObject(new global::System.Web.UI.LiteralControl("\r\n                                            "));
-    // Label25 is the only control in this cell besides the leading whitespace literal. Its text
-    // alone decides what the row shows.
+    // Label25 is the only control in this cell besides the leading whitespace literal.
     System.Web.UI.WebControls.Label @__ctrl2 = this.@__BuildControlLabel25();
             @__parser.AddParsedSubObject(@__ctrl2);
             return @__ctrl;
@@ -721,8 +718,7 @@ namespace ASP {
         private System.Web.UI.WebControls.Label @__BuildControl__control136() {
             System.Web.UI.WebControls.Label @__ctrl;
             @__ctrl = new System.Web.UI.WebControls.Label();
-            // Setting TemplateControl to the page lets template-created labels resolve skins and
-            // data-binding calls against this page. A new label is built for every DataList item.
+            // A new label is built for every DataList item.
             @__ctrl.TemplateControl = this;
             @__ctrl.ApplyStyleSheetSkin(this);
             // Every DataList item gets a label with this same ID. The item's naming container
@@ -782,8 +778,7 @@ namespace ASP {
         public void __DataBinding__control137(object sender, System.EventArgs e) {
             System.Web.UI.WebControls.Label @__ctrl = ((System.Web.UI.WebControls.Label)(sender));
             System.Web.UI.WebControls.DataListItem Container = ((System.Web.UI.WebControls.DataListItem)(@__ctrl.BindingContainer));
-            // Same binding as the MotherID label, but for "ChildID". The two handlers differ only
-            // in the field name, so a renamed column has to be changed in both places that use it.
+            // Same binding as the MotherID label, but for "ChildID".
             @__ctrl.Text = System.Convert.ToString(this.Eval("ChildID"), System.Globalization.CultureInfo.CurrentCulture);
         }
     }

@@ -57,9 +57,7 @@ namespace ASP {
             // these settings.
             __ctrl.ApplyStyleSheetSkin(this);
             __ctrl.ID = "DataGrid1";
-            // Only the columns built in __BuildControl__control17 are shown. Setting this to true
-            // would also add a column for every field in the bound data source and shift the cell
-            // indexes that handlers use.
+            // Only the columns built in __BuildControl__control17 are shown.
             __ctrl.AutoGenerateColumns = false;
             // The percentage width follows the enclosing cell, which is fixed at 1122px, so the
             // grid is about 1110px wide.
@@ -140,7 +138,7 @@ namespace ASP {
         [DebuggerNonUserCodeAttribute()]
         private Label __BuildControlLabel13() {
             // Labels 13 to 22 share one style: 8pt Verdana in MediumBlue at 98% width. Each is
-            // stored in a field so code-behind can fill it with the selected patient's details. A
+            // stored in a field so dis_child can fill it with the selected child's details. A
             // style change must be made in each of them to keep them alike.
             Label __ctrl = new System.Web.UI.WebControls.Label();
             this.Label13 = __ctrl;
@@ -214,8 +212,6 @@ namespace ASP {
         
         [DebuggerNonUserCodeAttribute()]
         private HtmlTableRow __BuildControlTr2() {
-            // Tr2 has a server ID, so code-behind can hide the father's-name row, for example when
-            // the patient is not a child.
             HtmlTableRow __ctrl = new System.Web.UI.HtmlControls.HtmlTableRow();
             this.Tr2 = __ctrl;
             __ctrl.ID = "Tr2";
@@ -348,8 +344,7 @@ namespace ASP {
         [DebuggerNonUserCodeAttribute()]
         private ListItem __BuildControl__control53() {
             ListItem __ctrl = new System.Web.UI.WebControls.ListItem();
-            // This item's text is what server code receives for a death, because Value falls back
-            // to Text.
+            // Server code compares the selected item's text with "Expired".
             __ctrl.Text = "Expired";
             return __ctrl;
         }
@@ -408,8 +403,6 @@ namespace ASP {
         [DebuggerNonUserCodeAttribute()]
         private HtmlTableCell __BuildControltd_deathcause() {
             HtmlTableCell __ctrl = new System.Web.UI.HtmlControls.HtmlTableCell("td");
-            // The cell is exposed as a field so the label cell can be changed on its own, apart
-            // from the whole tr_cause row.
             this.td_deathcause = __ctrl;
             __ctrl.ID = "td_deathcause";
             __ctrl.Align = "right";

@@ -85,8 +85,7 @@ namespace ASP {
             global::System.Web.UI.IParserAccessor @__parser = ((global::System.Web.UI.IParserAccessor)(@__ctrl));
             // Static markup comes from the page resource as contiguous slices given by offset and
             // length. For example, 20017 + 2495 = 22512, which is where the next slice starts.
-            // Removing or reordering a slice breaks that chain, and so does inserting a control
-            // between two slices without its own literal.
+            // Removing or reordering a slice breaks that chain.
             @__parser.AddParsedSubObject(this.CreateResourceBasedLiteralControl(20017, 2495, true));
             global::System.Web.UI.WebControls.TextBox @__ctrl1;
             // AddParsedSubObject appends in call order, so the order of these calls is the render
@@ -175,8 +174,6 @@ namespace ASP {
         private global::System.Web.UI.WebControls.Label __BuildControl__control168() {
             global::System.Web.UI.WebControls.Label @__ctrl;
             @__ctrl = new global::System.Web.UI.WebControls.Label();
-            // TemplateControl points at the page so that the data-binding handlers and Eval
-            // resolve against this page instance, not the template.
             @__ctrl.TemplateControl = this;
             @__ctrl.ApplyStyleSheetSkin(this);
             @__ctrl.ID = "pn";
@@ -325,8 +322,7 @@ namespace ASP {
             @__ctrl = ((global::System.Web.UI.WebControls.Label)(sender));
             global::System.Web.UI.WebControls.DataListItem Container;
             Container = ((global::System.Web.UI.WebControls.DataListItem)(@__ctrl.BindingContainer));
-            // "bookdate" and "tdate" are shown as Convert.ToString gives them, so a DateTime value
-            // includes its time part in the current culture's format.
+            // "bookdate" comes as text, the first 11 characters that the query casts it to.
             @__ctrl.Text = System.Convert.ToString(this.Eval("bookdate"), System.Globalization.CultureInfo.CurrentCulture);
         }
         
@@ -566,7 +562,7 @@ namespace ASP {
             @__ctrl.TemplateControl = this;
             @__ctrl.ApplyStyleSheetSkin(this);
             @__ctrl.ID = "pn";
-            // The child-record labels repeat the item styling of the admission labels so both
+            // The child-record labels repeat the item styling of dlshow's labels so both
             // lists look alike.
             @__ctrl.Font.Size = new global::System.Web.UI.WebControls.FontUnit(new global::System.Web.UI.WebControls.Unit(8, global::System.Web.UI.WebControls.UnitType.Point));
             @__ctrl.Font.Names = new string[] {

@@ -24,8 +24,7 @@ namespace ASP {
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private void @__BuildControl__control266(System.Web.UI.WebControls.ListItemCollection @__ctrl) {
             
-            // The order of the items is the display order, and the order SelectedIndex counts
-            // in, so inserting or reordering entries shifts every index the code-behind reads.
+            // The order of the items is the display order.
             this.AddMinuteItems(@__ctrl);
         }
         
@@ -570,8 +569,7 @@ namespace ASP {
             // initialization. Moving this call above either one breaks the resource-based
             // literals.
             this.@__BuildControlTree(this);
-            // These dependencies are registered with the page, so a change to a listed file is
-            // tracked by the framework.
+            // The dependency list is empty, so no file is watched.
             this.AddWrappedFileDependencies(discharge_aspx.@__fileDependencies);
         }
         
