@@ -208,7 +208,7 @@ namespace ASP {
                                                     <table border=""1"" cellpadding=""3"" cellspacing=""1"" bordercolor=""#0099cc"">
                                                         <tr>
                                                             <td bgcolor=""#009999"" style=""font-family: @Verdana; font-size: 8pt; color: @red;"">
-                                                                FatherName
+                                                                MotherID
                                                             </td>
                                                             <td style=""width: 228px;"">
                                                               "));
@@ -217,7 +217,7 @@ namespace ASP {
             @__parser.AddParsedSubObject(new global::System.Web.UI.LiteralControl(@"&nbsp;
                                                             </td>
                                                             <td bgcolor=""#009999"" style=""font-family: @Verdana; font-size: 8pt; color: @red;"">
-                                                                DOB
+                                                                ChildID
                                                             </td>
                                                             <td>
                                                                 "));
@@ -226,7 +226,7 @@ namespace ASP {
             @__parser.AddParsedSubObject(new global::System.Web.UI.LiteralControl(@"               
                                                             </td>
                                                             <td bgcolor=""#009999"" style=""font-family: @Verdana; font-size: 8pt; color: @red;"" >
-                                                                BirthTime
+                                                                FatherName
                                                             </td>
                                                             <td>
                                                               "));
@@ -235,7 +235,7 @@ namespace ASP {
             @__parser.AddParsedSubObject(new global::System.Web.UI.LiteralControl(@"    &nbsp;
                                                             </td>
                                                             <td bgcolor=""#009999"" style=""font-family: @Verdana; font-size: 8pt; color: @red;"">
-                                                                OperatedBy
+                                                                DOB
                                                             </td>
                                                             <td>
                                                                "));
@@ -246,7 +246,7 @@ namespace ASP {
                                                         </tr>
                                                         <tr>
                                                             <td bgcolor=""#009999"" style=""font-family: @Verdana; font-size: 8pt; color: @red;"">
-                                                                BloodGroup
+                                                                BirthTime
                                                             </td>
                                                             <td>
                                                               "));
@@ -255,7 +255,7 @@ namespace ASP {
             @__parser.AddParsedSubObject(new global::System.Web.UI.LiteralControl(@"   &nbsp;
                                                             </td>
                                                             <td bgcolor=""#009999"" style=""font-family: @Verdana; font-size: 8pt; color: @red;"">
-                                                                Weight
+                                                                OperatedBy
                                                             </td>
                                                             <td>  
                                                                "));
@@ -264,7 +264,7 @@ namespace ASP {
             @__parser.AddParsedSubObject(new global::System.Web.UI.LiteralControl(@"                    
                                                             </td>
                                                             <td bgcolor=""#009999"" style=""font-family: @Verdana; font-size: 8pt; color: @red;"">
-                                                                Sex
+                                                                BloodGroup
                                                             </td>
                                                             <td>
                                                                 "));
@@ -273,7 +273,7 @@ namespace ASP {
             @__parser.AddParsedSubObject(new global::System.Web.UI.LiteralControl(@"                      
                                                             </td>
                                                             <td bgcolor=""#009999"" style=""font-family: @Verdana; font-size: 8pt; color: @red;"">
-                                                                Applied 
+                                                                Weight 
                                                             </td>
                                                             <td>
                                                               "));
@@ -282,7 +282,7 @@ namespace ASP {
             @__parser.AddParsedSubObject(new global::System.Web.UI.LiteralControl(@"                 
                                                             </td>
                                                             <td bgcolor=""#009999"" style=""font-family: @Verdana; font-size: 8pt; color: @red;"">
-                                                                Disharge 
+                                                                Sex 
                                                             </td>
                                                             <td>
                                                                "));

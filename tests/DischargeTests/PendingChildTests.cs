@@ -18,7 +18,10 @@ namespace DischargeTests
 
             site.Link(site.GridRow(child) + "_LinkButton1");
 
-            Assert.Contains("Father of " + child, site.Text("DataList1"));
+            // Each value stands in the cell after its own caption.
+            string details = Regex.Replace(site.Text("DataList1"), @"\s+", " ");
+            Assert.Contains("FatherName Father of " + child, details);
+            Assert.Contains("ChildID " + child, details);
         }
 
         [Theory]
